@@ -1,0 +1,142 @@
+using Newtonsoft.Json;
+using System;
+using System.IO;
+using Utils;
+
+namespace ConnectorConfiguration
+{
+    public class DatabaseConfigurationProvider
+    {
+        private static readonly ILogHelper logger = new LoggerWrapper();
+        public static string configFileLocationSage = "database.config.json";
+        public static string configFileLocationFM = "database.fm.config.json";
+        public static string configFileLocationTest = "database.fm.config.json";
+
+        static FileWatcher databaseConfigurationWatcher = null;
+
+        public static bool IsConfigured()
+        {
+            return File.Exists(configFileLocationSage) && File.Exists(configFileLocationFM);
+        }
+        public static string GetDirectoryPath()
+        {
+            return AppDomain.CurrentDomain.BaseDirectory;
+        }
+
+        /// <summary>
+        /// The Sage path is resolved against the program folder, so it does not depend on the
+        /// working directory.
+        /// </summary>
+        public static DatabaseConfiguration GetConfigurationSage(bool trackChanges = true)
+        {
+            string directoryPath = GetDirectoryPath();
+            logger.LogMessage(LogHelper.MessageType.Debug, "Reading configuration from '" + directoryPath + "' file: '" + configFileLocationSage + "'");
+            string SageConfigfileName = Path.Combine(directoryPath, configFileLocationSage);
+            if (!File.Exists(SageConfigfileName))
+            {
+                logger.LogMessage(LogHelper.MessageType.Warning, "No SageConfigfile '" + SageConfigfileName + "' found!");
+                // A missing file yields a default configuration rather than an error, and no
+                // watcher is set up.
+                return new DatabaseConfiguration();
+            }
+
+            var configuration = JsonConvert.DeserializeObject<DatabaseConfiguration>(File.ReadAllText(SageConfigfileName));
+            // One watcher is shared by all three readers; whichever tracked call comes first binds
+            // it, and later calls get instances that are never refreshed.
+            if (trackChanges && databaseConfigurationWatcher == null)
+                SetupWatcher(configuration);
+
+            return configuration;
+        }
+
+        public static DatabaseConfiguration GetConfigurationFM(bool trackChanges = true)
+        {
+            string directoryPath = GetDirectoryPath();
+            logger.LogMessage(LogHelper.MessageType.Debug,
+                   "Reading configuration from '" + directoryPath + "' file: '" + configFileLocationFM + "'");
+            string FMConfigfileName = Path.Combine(directoryPath, configFileLocationFM);
+            if (!File.Exists(FMConfigfileName))
+            {
+                logger.LogMessage(LogHelper.MessageType.Warning, "No FMConfigfile '" + FMConfigfileName + "' found!");
+                return new DatabaseConfiguration();
+            }
+
+            var configuration = JsonConvert.DeserializeObject<DatabaseConfiguration>(File.ReadAllText(FMConfigfileName));
+            // Recorded so that StoreConfiguration writes this instance back to the file it came
+            // from.
+            configuration.ConfigFileLocation = configFileLocationFM;
+            if (trackChanges && databaseConfigurationWatcher == null)
+                SetupWatcher(configuration);
+
+            return configuration;
+        }
+
+        public static DatabaseConfiguration GetConfigurationTest(bool trackChanges = true)
+        {
+            logger.LogMessage(LogHelper.MessageType.Debug,
+                    "Reading configuration from '" + GetDirectoryPath() + "' file: '" + configFileLocationTest + "'");
+            string testConfigfileName = Path.Combine(GetDirectoryPath(), configFileLocationTest);
+
+            if (!File.Exists(testConfigfileName))
+            {
+                logger.LogMessage(LogHelper.MessageType.Warning, "No FMConfigfile '" + testConfigfileName + "' found!");
+                return new DatabaseConfiguration();
+            }
+
+            var configuration = JsonConvert.DeserializeObject<DatabaseConfiguration>(File.ReadAllText(testConfigfileName));
+            configuration.ConfigFileLocation = configFileLocationTest;
+            if (trackChanges && databaseConfigurationWatcher == null)
+                SetupWatcher(configuration);
+
+            return configuration;
+        }
+
+        /// <summary>
+        /// The watcher always follows the Sage file, whatever file the passed configuration was
+        /// read from.
+        /// </summary>
+        private static void SetupWatcher(DatabaseConfiguration config)
+        {
+            databaseConfigurationWatcher =
+                new FileWatcher(Path.Combine(GetDirectoryPath(), configFileLocationSage), 1000);
+            databaseConfigurationWatcher.OnChanged += () => { RefreshConfiguration(config); };
+            databaseConfigurationWatcher.Start();
+        }
+
+        /// <summary>
+        /// Writes to ConfigFileLocation as given, relative to the working directory; the caller
+        /// must ensure it is set.
+        /// </summary>
+        public static void StoreConfiguration(DatabaseConfiguration config)
+        {
+            File.WriteAllText(config.ConfigFileLocation, JsonConvert.SerializeObject(config));
+        }
+
+        /// <summary>
+        /// These stores use bare file names, so they land in the working directory, while reads use
+        /// the program folder; the two differ when started elsewhere.
+        /// </summary>
+        public static void StoreConfigurationSage(DatabaseConfiguration config)
+        {
+            File.WriteAllText(configFileLocationSage, JsonConvert.SerializeObject(config));
+        }
+        public static void StoreConfigurationFm(DatabaseConfiguration config)
+        {
+            File.WriteAllText(configFileLocationFM, JsonConvert.SerializeObject(config));
+        }
+
+
+
+        /// <summary>
+        /// Populates the instance in place from the Sage file, so properties missing from the file
+        /// keep their current values.
+        /// </summary>
+        public static DatabaseConfiguration RefreshConfiguration(DatabaseConfiguration config)
+        {
+            string SageConfigfileName = Path.Combine(GetDirectoryPath(), configFileLocationSage);
+            JsonConvert.PopulateObject(File.ReadAllText(SageConfigfileName), config);
+            return config;
+        }
+
+    }
+}

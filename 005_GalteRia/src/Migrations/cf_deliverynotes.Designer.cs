@@ -1,0 +1,28 @@
+using System.CodeDom.Compiler;
+using System.Data.Entity.Migrations;
+using System.Data.Entity.Migrations.Infrastructure;
+using System.Resources;
+
+namespace GalteRia.Migrations
+{
+    [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
+    public sealed partial class cf_deliverynotes : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(cf_deliverynotes));
+
+        string IMigrationMetadata.Id
+        {
+            get { return "202003021537283_cf_deliverynotes"; }
+        }
+
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace GalteRia.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
+    public sealed partial class deliveryNotes : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(deliveryNotes));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202512301109297_deliveryNotes"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

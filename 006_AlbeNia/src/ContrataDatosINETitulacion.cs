@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace AlbeNia
+{
+    /// <summary>
+    /// Maps the INE education code table, keyed by a string identifier of up to 50 characters.
+    /// </summary>
+    [Table("ContrataDatosINETitulacion")]
+    public class ContrataDatosINETitulacion
+    {
+        [Key]
+        [StringLength(50)]
+        public string CodigoIdentificador { get; set; }
+
+        [Required]
+        [StringLength(300)]
+        public string DescripcionNom { get; set; }
+    }
+}

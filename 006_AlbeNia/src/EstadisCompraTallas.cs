@@ -1,0 +1,151 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace AlbeNia
+{
+	/// <summary>
+	/// Key is company, the three Estadis keys and CodigoColor_. Column Order 4 comes last in the
+	/// key although the property is declared after the non-key codes.
+	/// </summary>
+	public class EstadisCompraTallas
+	{
+		[Key]
+		[Column(Order = 0)]
+		[DatabaseGenerated(DatabaseGeneratedOption.None)]
+		public short CodigoEmpresa { get; set; }
+		[Key]
+		[Column(Order = 1)]
+		[StringLength(250)]
+		public string EstadisClave1 { get; set; }
+		[Key]
+		[Column(Order = 2)]
+		[StringLength(250)]
+		public string EstadisClave2 { get; set; }
+		[Key]
+		[Column(Order = 3)]
+		[StringLength(250)]
+		public string EstadisClave3 { get; set; }
+		public short Ejercicio { get; set; }
+		public short Periodo { get; set; }
+		[Required]
+		[StringLength(1)]
+		public string Origen { get; set; }
+		[Required]
+		[StringLength(15)]
+		public string CodigoProveedor { get; set; }
+		[Required]
+		[StringLength(10)]
+		public string CodigoFamilia { get; set; }
+		[Required]
+		[StringLength(10)]
+		public string CodigoSubfamilia { get; set; }
+		[Required]
+		[StringLength(20)]
+		public string CodigoArticulo { get; set; }
+		/// <summary>
+		/// Colour joins the key, so one statistics key expands into one row per colour.
+		/// </summary>
+		[Key]
+		[Column(Order = 4)]
+		[StringLength(10)]
+		public string CodigoColor_ { get; set; }
+		/// <summary>
+		/// GrupoTalla_ identifies the size group that gives meaning to the forty slots below. The
+		/// same slot number can stand for different sizes in different groups.
+		/// </summary>
+		public short GrupoTalla_ { get; set; }
+		/// <summary>
+		/// UnidadesTalla01_ to 40_ hold units per size slot. Slot n pairs with ImporteTalla n, so
+		/// keep the two blocks aligned.
+		/// </summary>
+		public decimal UnidadesTalla01_ { get; set; }
+		public decimal UnidadesTalla02_ { get; set; }
+		public decimal UnidadesTalla03_ { get; set; }
+		public decimal UnidadesTalla04_ { get; set; }
+		public decimal UnidadesTalla05_ { get; set; }
+		public decimal UnidadesTalla06_ { get; set; }
+		public decimal UnidadesTalla07_ { get; set; }
+		public decimal UnidadesTalla08_ { get; set; }
+		public decimal UnidadesTalla09_ { get; set; }
+		public decimal UnidadesTalla10_ { get; set; }
+		public decimal UnidadesTalla11_ { get; set; }
+		public decimal UnidadesTalla12_ { get; set; }
+		public decimal UnidadesTalla13_ { get; set; }
+		public decimal UnidadesTalla14_ { get; set; }
+		public decimal UnidadesTalla15_ { get; set; }
+		public decimal UnidadesTalla16_ { get; set; }
+		public decimal UnidadesTalla17_ { get; set; }
+		public decimal UnidadesTalla18_ { get; set; }
+		public decimal UnidadesTalla19_ { get; set; }
+		public decimal UnidadesTalla20_ { get; set; }
+		public decimal UnidadesTalla21_ { get; set; }
+		public decimal UnidadesTalla22_ { get; set; }
+		public decimal UnidadesTalla23_ { get; set; }
+		public decimal UnidadesTalla24_ { get; set; }
+		public decimal UnidadesTalla25_ { get; set; }
+		public decimal UnidadesTalla26_ { get; set; }
+		public decimal UnidadesTalla27_ { get; set; }
+		public decimal UnidadesTalla28_ { get; set; }
+		public decimal UnidadesTalla29_ { get; set; }
+		public decimal UnidadesTalla30_ { get; set; }
+		public decimal UnidadesTalla31_ { get; set; }
+		public decimal UnidadesTalla32_ { get; set; }
+		public decimal UnidadesTalla33_ { get; set; }
+		public decimal UnidadesTalla34_ { get; set; }
+		public decimal UnidadesTalla35_ { get; set; }
+		public decimal UnidadesTalla36_ { get; set; }
+		public decimal UnidadesTalla37_ { get; set; }
+		public decimal UnidadesTalla38_ { get; set; }
+		public decimal UnidadesTalla39_ { get; set; }
+		public decimal UnidadesTalla40_ { get; set; }
+		/// <summary>
+		/// ImporteTalla01_ to 40_ hold amounts per size slot, in the same order as the units block.
+		/// </summary>
+		public decimal ImporteTalla01_ { get; set; }
+		public decimal ImporteTalla02_ { get; set; }
+		public decimal ImporteTalla03_ { get; set; }
+		public decimal ImporteTalla04_ { get; set; }
+		public decimal ImporteTalla05_ { get; set; }
+		public decimal ImporteTalla06_ { get; set; }
+		public decimal ImporteTalla07_ { get; set; }
+		public decimal ImporteTalla08_ { get; set; }
+		public decimal ImporteTalla09_ { get; set; }
+		public decimal ImporteTalla10_ { get; set; }
+		public decimal ImporteTalla11_ { get; set; }
+		public decimal ImporteTalla12_ { get; set; }
+		public decimal ImporteTalla13_ { get; set; }
+		public decimal ImporteTalla14_ { get; set; }
+		public decimal ImporteTalla15_ { get; set; }
+		public decimal ImporteTalla16_ { get; set; }
+		public decimal ImporteTalla17_ { get; set; }
+		public decimal ImporteTalla18_ { get; set; }
+		public decimal ImporteTalla19_ { get; set; }
+		public decimal ImporteTalla20_ { get; set; }
+		public decimal ImporteTalla21_ { get; set; }
+		public decimal ImporteTalla22_ { get; set; }
+		public decimal ImporteTalla23_ { get; set; }
+		public decimal ImporteTalla24_ { get; set; }
+		public decimal ImporteTalla25_ { get; set; }
+		public decimal ImporteTalla26_ { get; set; }
+		public decimal ImporteTalla27_ { get; set; }
+		public decimal ImporteTalla28_ { get; set; }
+		public decimal ImporteTalla29_ { get; set; }
+		public decimal ImporteTalla30_ { get; set; }
+		public decimal ImporteTalla31_ { get; set; }
+		public decimal ImporteTalla32_ { get; set; }
+		public decimal ImporteTalla33_ { get; set; }
+		public decimal ImporteTalla34_ { get; set; }
+		public decimal ImporteTalla35_ { get; set; }
+		public decimal ImporteTalla36_ { get; set; }
+		public decimal ImporteTalla37_ { get; set; }
+		public decimal ImporteTalla38_ { get; set; }
+		public decimal ImporteTalla39_ { get; set; }
+		public decimal ImporteTalla40_ { get; set; }
+		/// <summary>
+		/// Total units and amount per row. Nothing here computes them from the forty slots, so
+		/// whatever writes the slots must update the totals too.
+		/// </summary>
+		public decimal UnidadesTotalTallas_ { get; set; }
+		public decimal ImporteTotalTallas_ { get; set; }
+	}
+}

@@ -1,0 +1,148 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity;
+
+namespace AlbeNia
+{
+    /// <summary>
+    /// One row of sales statistics for an article and colour, with units and amounts spread across
+    /// up to forty size slots. The composite key is company, three statistic keys and colour, in
+    /// that column order.
+    /// </summary>
+    public class EstadisVentaTallas
+    {
+    /// <summary>
+    /// DatabaseGenerated None stops Entity Framework from treating this short key as an identity
+    /// column, so the caller must always set the company code before insert.
+    /// </summary>
+    [ Key, Column(Order = 0), DatabaseGenerated( DatabaseGeneratedOption.None ) ]
+        public short CodigoEmpresa { get; set; }
+    /// <summary>
+    /// The three EstadisClave strings are key parts, so each must be non-null on insert and at most
+    /// 250 characters. Two rows that differ only in colour are still distinct rows.
+    /// </summary>
+    [ Key, Column(Order = 1), StringLength(250) ]
+        public string EstadisClave1 { get; set; }
+    [ Key, Column(Order = 2), StringLength(250) ]
+        public string EstadisClave2 { get; set; }
+    [ Key, Column(Order = 3), StringLength(250) ]
+        public string EstadisClave3 { get; set; }
+        public short Ejercicio { get; set; }
+        public short Periodo { get; set; }
+    [ Required, StringLength(1) ]
+        public string Origen { get; set; }
+        public int CodigoZona { get; set; }
+        public int CodigoJefeZona_ { get; set; }
+        public int CodigoJefeVenta_ { get; set; }
+        public int CodigoComisionista { get; set; }
+        public int CodigoComisionista2_ { get; set; }
+        public int CodigoComisionista3_ { get; set; }
+        public int CodigoComisionista4_ { get; set; }
+    [ Required, StringLength(15) ]
+        public string CodigoCliente { get; set; }
+    [ Required, StringLength(10) ]
+        public string CodigoFamilia { get; set; }
+    [ Required, StringLength(10) ]
+        public string CodigoSubfamilia { get; set; }
+    [ Required, StringLength(20) ]
+        public string CodigoArticulo { get; set; }
+    /// <summary>
+    /// Colour is the last key part (Order 4) even though it is declared after the non-key columns.
+    /// Column Order, not declaration order, fixes its position in the composite key.
+    /// </summary>
+    [ Key, Column(Order = 4), StringLength(10) ]
+        public string CodigoColor_ { get; set; }
+        /// <summary>
+        /// The size slots below are matched by number, so UnidadesTalla07_ pairs with
+        /// ImporteTalla07_. Adding or removing a slot on one side breaks that pairing.
+        /// </summary>
+        public short GrupoTalla_ { get; set; }
+        public decimal UnidadesTalla01_ { get; set; }
+        public decimal UnidadesTalla02_ { get; set; }
+        public decimal UnidadesTalla03_ { get; set; }
+        public decimal UnidadesTalla04_ { get; set; }
+        public decimal UnidadesTalla05_ { get; set; }
+        public decimal UnidadesTalla06_ { get; set; }
+        public decimal UnidadesTalla07_ { get; set; }
+        public decimal UnidadesTalla08_ { get; set; }
+        public decimal UnidadesTalla09_ { get; set; }
+        public decimal UnidadesTalla10_ { get; set; }
+        public decimal UnidadesTalla11_ { get; set; }
+        public decimal UnidadesTalla12_ { get; set; }
+        public decimal UnidadesTalla13_ { get; set; }
+        public decimal UnidadesTalla14_ { get; set; }
+        public decimal UnidadesTalla15_ { get; set; }
+        public decimal UnidadesTalla16_ { get; set; }
+        public decimal UnidadesTalla17_ { get; set; }
+        public decimal UnidadesTalla18_ { get; set; }
+        public decimal UnidadesTalla19_ { get; set; }
+        public decimal UnidadesTalla20_ { get; set; }
+        public decimal UnidadesTalla21_ { get; set; }
+        public decimal UnidadesTalla22_ { get; set; }
+        public decimal UnidadesTalla23_ { get; set; }
+        public decimal UnidadesTalla24_ { get; set; }
+        public decimal UnidadesTalla25_ { get; set; }
+        public decimal UnidadesTalla26_ { get; set; }
+        public decimal UnidadesTalla27_ { get; set; }
+        public decimal UnidadesTalla28_ { get; set; }
+        public decimal UnidadesTalla29_ { get; set; }
+        public decimal UnidadesTalla30_ { get; set; }
+        public decimal UnidadesTalla31_ { get; set; }
+        public decimal UnidadesTalla32_ { get; set; }
+        public decimal UnidadesTalla33_ { get; set; }
+        public decimal UnidadesTalla34_ { get; set; }
+        public decimal UnidadesTalla35_ { get; set; }
+        public decimal UnidadesTalla36_ { get; set; }
+        public decimal UnidadesTalla37_ { get; set; }
+        public decimal UnidadesTalla38_ { get; set; }
+        public decimal UnidadesTalla39_ { get; set; }
+        public decimal UnidadesTalla40_ { get; set; }
+        public decimal ImporteTalla01_ { get; set; }
+        public decimal ImporteTalla02_ { get; set; }
+        public decimal ImporteTalla03_ { get; set; }
+        public decimal ImporteTalla04_ { get; set; }
+        public decimal ImporteTalla05_ { get; set; }
+        public decimal ImporteTalla06_ { get; set; }
+        public decimal ImporteTalla07_ { get; set; }
+        public decimal ImporteTalla08_ { get; set; }
+        public decimal ImporteTalla09_ { get; set; }
+        public decimal ImporteTalla10_ { get; set; }
+        public decimal ImporteTalla11_ { get; set; }
+        public decimal ImporteTalla12_ { get; set; }
+        public decimal ImporteTalla13_ { get; set; }
+        public decimal ImporteTalla14_ { get; set; }
+        public decimal ImporteTalla15_ { get; set; }
+        public decimal ImporteTalla16_ { get; set; }
+        public decimal ImporteTalla17_ { get; set; }
+        public decimal ImporteTalla18_ { get; set; }
+        public decimal ImporteTalla19_ { get; set; }
+        public decimal ImporteTalla20_ { get; set; }
+        public decimal ImporteTalla21_ { get; set; }
+        public decimal ImporteTalla22_ { get; set; }
+        public decimal ImporteTalla23_ { get; set; }
+        public decimal ImporteTalla24_ { get; set; }
+        public decimal ImporteTalla25_ { get; set; }
+        public decimal ImporteTalla26_ { get; set; }
+        public decimal ImporteTalla27_ { get; set; }
+        public decimal ImporteTalla28_ { get; set; }
+        public decimal ImporteTalla29_ { get; set; }
+        public decimal ImporteTalla30_ { get; set; }
+        public decimal ImporteTalla31_ { get; set; }
+        public decimal ImporteTalla32_ { get; set; }
+        public decimal ImporteTalla33_ { get; set; }
+        public decimal ImporteTalla34_ { get; set; }
+        public decimal ImporteTalla35_ { get; set; }
+        public decimal ImporteTalla36_ { get; set; }
+        public decimal ImporteTalla37_ { get; set; }
+        public decimal ImporteTalla38_ { get; set; }
+        public decimal ImporteTalla39_ { get; set; }
+        public decimal ImporteTalla40_ { get; set; }
+        /// <summary>
+        /// The mapping does not enforce that the totals equal the per-size sums. For example, units
+        /// of 2 and 3 in slots 01 and 02 would only give a total of 5 if the writer sets it.
+        /// </summary>
+        public decimal UnidadesTotalTallas_ { get; set; }
+        public decimal ImporteTotalTallas_ { get; set; }
+
+    }
+}

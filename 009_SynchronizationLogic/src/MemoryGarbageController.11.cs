@@ -1,0 +1,6 @@
+namespace SynchronizationLogic
+{
+    public partial class MemoryGarbageController : SynchronizationLogic.Interfaces.IGarbageController
+    {
+    }
+}
