@@ -41,15 +41,15 @@ namespace AutoUpdater
                 // are told about the release but never download it.
                 if (IsRunningAsAdministrator())
                 {
-                    logger.LogMessage(LogHelper.MessageType.Info, $"\"Nueva versión disponible para la integración de PrideVik Sage200: {versionInfoCloud.version}.");
+                    logger.LogMessage(LogHelper.MessageType.Info, $"Nueva versión disponible para la integración de PrideVik Sage200: {versionInfoCloud.version}.");
 
                     if (noUI)
                     {
-                        logger.LogMessage(LogHelper.MessageType.Info, $"\"Descargando e instalando...");
+                        logger.LogMessage(LogHelper.MessageType.Info, $"Descargando e instalando...");
                         // Download must finish before install, because InstallUpdate takes the
                         // local path this call returns.
                         var localPath = VersionManager.DownloadUpdate(versionInfoCloud, logger).Result;
-                        logger.LogMessage(LogHelper.MessageType.Info, $"\"Instalando versión {versionInfoCloud.version}...");
+                        logger.LogMessage(LogHelper.MessageType.Info, $"Instalando versión {versionInfoCloud.version}...");
                         VersionManager.InstallUpdate(localPath, logger, null);
                         logger.LogMessage(LogHelper.MessageType.Info, "Actualización instalada con éxito.");
                     }
@@ -78,7 +78,7 @@ namespace AutoUpdater
                 {
                     if (noUI)
                     {
-                        logger.LogMessage(LogHelper.MessageType.Info, "\"No es posible instalar la versión, el usuario no es administrador...");
+                        logger.LogMessage(LogHelper.MessageType.Info, "No es posible instalar la versión, el usuario no es administrador...");
                     }
                     else
                     {

@@ -44,7 +44,7 @@ namespace ConnectorConfiguration
             apiConfigurationWatcher.Start();
         }
 
-        public static void StoreConfiguration(ApiConfigurationProvider config)
+        public static void StoreConfiguration(Credentials config)
         {
             File.WriteAllText(configFileLocationSage, JsonConvert.SerializeObject(config));
         }

@@ -103,8 +103,7 @@ namespace ConnectorConfiguration
     }
 
     /// <summary>
-    /// Saves to the file of the configuration last loaded by the provider, not to this instance's
-    /// ConfigFileLocation.
+    /// Saves to this instance's ConfigFileLocation.
     /// </summary>
     public void StoreConfiguration() {
       DatabaseConfigurationProvider.StoreConfiguration(this);

@@ -16,7 +16,7 @@ namespace ConnectorConfiguration
 
         public static bool IsConfigured()
         {
-            return File.Exists(configFileLocationSage) && File.Exists(configFileLocationFM);
+            return File.Exists(Path.Combine(GetDirectoryPath(), configFileLocationSage)) && File.Exists(Path.Combine(GetDirectoryPath(), configFileLocationFM));
         }
         public static string GetDirectoryPath()
         {
@@ -41,6 +41,7 @@ namespace ConnectorConfiguration
             }
 
             var configuration = JsonConvert.DeserializeObject<DatabaseConfiguration>(File.ReadAllText(SageConfigfileName));
+            configuration.ConfigFileLocation = configFileLocationSage;
             // One watcher is shared by all three readers; whichever tracked call comes first binds
             // it, and later calls get instances that are never refreshed.
             if (trackChanges && databaseConfigurationWatcher == null)
@@ -92,48 +93,43 @@ namespace ConnectorConfiguration
         }
 
         /// <summary>
-        /// The watcher always follows the Sage file, whatever file the passed configuration was
-        /// read from.
+        /// The watcher follows the file the passed configuration was read from.
         /// </summary>
         private static void SetupWatcher(DatabaseConfiguration config)
         {
             databaseConfigurationWatcher =
-                new FileWatcher(Path.Combine(GetDirectoryPath(), configFileLocationSage), 1000);
+                new FileWatcher(Path.Combine(GetDirectoryPath(), config.ConfigFileLocation), 1000);
             databaseConfigurationWatcher.OnChanged += () => { RefreshConfiguration(config); };
             databaseConfigurationWatcher.Start();
         }
 
         /// <summary>
-        /// Writes to ConfigFileLocation as given, relative to the working directory; the caller
-        /// must ensure it is set.
+        /// Writes to ConfigFileLocation, resolved against the program folder like the reads; the
+        /// caller must ensure it is set.
         /// </summary>
         public static void StoreConfiguration(DatabaseConfiguration config)
         {
-            File.WriteAllText(config.ConfigFileLocation, JsonConvert.SerializeObject(config));
+            File.WriteAllText(Path.Combine(GetDirectoryPath(), config.ConfigFileLocation), JsonConvert.SerializeObject(config));
         }
 
-        /// <summary>
-        /// These stores use bare file names, so they land in the working directory, while reads use
-        /// the program folder; the two differ when started elsewhere.
-        /// </summary>
         public static void StoreConfigurationSage(DatabaseConfiguration config)
         {
-            File.WriteAllText(configFileLocationSage, JsonConvert.SerializeObject(config));
+            File.WriteAllText(Path.Combine(GetDirectoryPath(), configFileLocationSage), JsonConvert.SerializeObject(config));
         }
         public static void StoreConfigurationFm(DatabaseConfiguration config)
         {
-            File.WriteAllText(configFileLocationFM, JsonConvert.SerializeObject(config));
+            File.WriteAllText(Path.Combine(GetDirectoryPath(), configFileLocationFM), JsonConvert.SerializeObject(config));
         }
 
 
 
         /// <summary>
-        /// Populates the instance in place from the Sage file, so properties missing from the file
+        /// Populates the instance in place from its own file, so properties missing from the file
         /// keep their current values.
         /// </summary>
         public static DatabaseConfiguration RefreshConfiguration(DatabaseConfiguration config)
         {
-            string SageConfigfileName = Path.Combine(GetDirectoryPath(), configFileLocationSage);
+            string SageConfigfileName = Path.Combine(GetDirectoryPath(), config.ConfigFileLocation ?? configFileLocationSage);
             JsonConvert.PopulateObject(File.ReadAllText(SageConfigfileName), config);
             return config;
         }

@@ -243,7 +243,13 @@ namespace Utils
             Error,
             Info,
             Warning,
-            Debug
+            Debug,
+            // Other spellings the callers use, each the same value as one above.
+            ERROR = Error,
+            WARNING = Warning, Warn = Warning,
+            Information = Info, INFORMATION = Info, INFO = Info, INF = Info,
+            SKIP = Info, Progress = Info, New = Info, Normal = Info,
+            Verbose = Debug, VERBOSE = Debug, DEBUG = Debug, DBG = Debug, TRACE = Debug
         }
 
         /// <summary>

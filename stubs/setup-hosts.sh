@@ -1,0 +1,21 @@
+#!/usr/bin/env bash
+# Stand-in set-up (not product code): points the hard-coded host names of the update server and the
+# CRM web API at this machine and makes the stand-ins' self-signed certificate trusted by Mono.
+# Run as root once per machine; it is idempotent. The key and certificate live in stubs/.cert/.
+set -euo pipefail
+here="$(cd "$(dirname "$0")" && pwd)"
+hosts=(downloads.updates.example api.pridevik.com apipre.pridevik.com external.pridevik.com
+       externalpre.pridevik.com be-provider.pridevik.com be-providerpre.pridevik.com
+       be-services.pridevik.net be-servicespre.pridevik.net)
+mkdir -p "$here/.cert"
+if [ ! -f "$here/.cert/standin.pem" ]; then
+  san=$(printf 'DNS:%s,' "${hosts[@]}"); san="${san%,},IP:127.0.0.1"
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=backend-standin" \
+    -addext "subjectAltName=$san" -addext "basicConstraints=critical,CA:TRUE" \
+    -keyout "$here/.cert/standin.key" -out "$here/.cert/standin.pem" 2>/dev/null
+fi
+for h in "${hosts[@]}"; do
+  grep -qE "^127\.0\.0\.1[[:space:]]+$h\$" /etc/hosts || echo "127.0.0.1 $h" >> /etc/hosts
+done
+cert-sync --quiet "$here/.cert/standin.pem" >/dev/null
+echo "hosts mapped to 127.0.0.1; certificate $here/.cert/standin.pem trusted by Mono"
