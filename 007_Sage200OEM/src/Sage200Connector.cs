@@ -11,9 +11,10 @@ namespace Sage200OEM
 {
     /// <summary>
     /// The numeric values are passed as they stand to EjecutaOEM to pick the module the process
-    /// runs in.
+    /// runs in. GestionComercial and Ventas are the names callers give the commercial management
+    /// module, which holds sales.
     /// </summary>
-    public enum ModuloSage { Contabilidad = 2, Gestion = 4, Nomina = 8 }
+    public enum ModuloSage { Contabilidad = 2, Gestion = 4, Nomina = 8, GestionComercial = Gestion, Ventas = Gestion }
 
     /// <summary>
     /// Wraps calls to the Sage200 OEM COM component for one company and one database connection.

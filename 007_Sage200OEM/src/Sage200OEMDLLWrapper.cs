@@ -68,7 +68,7 @@ namespace Sage200OEM
 
         public bool EjecutaOperacion(ref string Operation, ref string Param, ref object Retorno)
         {
-            return _sage200OEM.EjecutaOperacion(Operation, Param, Retorno);
+            return _sage200OEM.EjecutaOperacion(Operation, Param, ref Retorno);
         }
 
         ////// FIN /////

@@ -82,6 +82,7 @@ namespace VALLARO
                 applicationContext.serviceManager = new FMSage200SyncServiceManager();
                 applicationContext.databaseSageConfiguration = DatabaseConfigurationProvider.GetConfigurationSage(true);
                 var fmConf = DatabaseConfigurationProvider.GetConfigurationFM(true);
+                applicationContext.databaseFMConfiguration = fmConf;
                 applicationContext.fmContextFactory = new GalteRiaContextFactory(fmConf, false);
                 applicationContext.sage200ContextFactory = new AlbeNiaContextFactory(applicationContext.databaseSageConfiguration, false);
                 Application.EnableVisualStyles();
@@ -128,11 +129,12 @@ namespace VALLARO
                 applicationContext.serviceManager = new FMSage200SyncServiceManager();
                 applicationContext.databaseSageConfiguration = DatabaseConfigurationProvider.GetConfigurationSage(true);
                 var dataBaseConfigurationFm = DatabaseConfigurationProvider.GetConfigurationFM(true);
+                applicationContext.databaseFMConfiguration = dataBaseConfigurationFm;
                 applicationContext.fmContextFactory = new GalteRiaContextFactory(dataBaseConfigurationFm, false);
                 applicationContext.sage200ContextFactory = new AlbeNiaContextFactory(applicationContext.databaseSageConfiguration, false);
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
-                Application.Run(new VALLARO.Forms.MainForm(applicationContext));
+                Application.Run(new VALLARO.Forms.MainDevelopForm(applicationContext));
                 mutex.ReleaseMutex();
             }
             else

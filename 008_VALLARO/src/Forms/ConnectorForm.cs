@@ -2,7 +2,6 @@ using GalteRia;
 using AlbeNia;
 using SynchronizationLogic;
 using SynchronizationLogic.Constants;
-using SynchronizationLogic.Exceptions;
 using SynchronizationLogic.Model;
 using SynchronizationLogic.Synchronization;
 using System;

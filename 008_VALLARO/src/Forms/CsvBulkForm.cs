@@ -546,7 +546,7 @@ namespace VALLARO.Forms
                                         // Any non-zero result is treated as failure. The trace
                                         // rows for this process id go to the log, not to the
                                         // screen.
-                                        if (result != 0)
+                                        if (Convert.ToInt32(result) != 0)
                                         {
                                             var errors = contextSage.LsysTraceIME.AsNoTracking().Where(l => l.IdProcesoIME == idProcesoIME).ToList();
                                             foreach(var error in errors)

@@ -161,7 +161,7 @@ namespace VALLARO.Forms
                         // The stored account may be missing, so `first` can be null here. The
                         // mapping gets the same risk list, which lets it be compared field by
                         // field with the real-time figures.
-                        FM_Accounts mappedEntity = selectedEntManager.MapSageToSyncTable(selectedEntityName, first, dateTimeNow: DateTime.Now, accountsWithRiskData);
+                        FM_Accounts mappedEntity = selectedEntManager.MapSageToSyncTable(selectedEntityName, first, SysModifiedDate: DateTime.Now, accountsWithRiskData);
 
                         bool valuesMatch = true; 
                         // Without a real-time row there is nothing to compare. valuesMatch stays

@@ -81,6 +81,7 @@ namespace VALLARO.Forms
             this.ImplementationsComboBox.Name = "ImplementationsComboBox";
             this.ImplementationsComboBox.Size = new System.Drawing.Size(273, 28);
             this.ImplementationsComboBox.TabIndex = 11;
+            this.ImplementationsComboBox.SelectedIndexChanged += new System.EventHandler(this.ImplementationsComboBox_SelectedIndexChanged);
             // 
             // labelImplementation
             // 

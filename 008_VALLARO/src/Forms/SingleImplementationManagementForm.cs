@@ -44,6 +44,7 @@ namespace VALLARO.Forms
             this.ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
 
             _config = config;
+            _serviceManager = serviceManager;
 
             // The selected instance is kept, not copied, and Save writes back this same object.
             currentEmpresa = selectedImplementation;

@@ -5,10 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Utils;
-using VALLARO.Forms.ObjectsForms;
 using Sage200OEM;
-using VALLARO.Sage200.BaseClasses.Validations;
-using VALLARO.Sage200.BaseClasses.Processors;
 
 namespace VALLARO.Forms
 {

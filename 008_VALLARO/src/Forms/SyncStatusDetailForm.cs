@@ -5,11 +5,9 @@ using System.Data.Entity;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using ConnectorConfiguration;
-using ConnectorConfiguration.Forms.Utils;
 using Utils;
 
 using SynchronizationLogic.Model;
-using VALLARO.Utils;
 using SynchronizationLogic.Constants;
 
 namespace VALLARO.Forms
@@ -68,7 +66,7 @@ namespace VALLARO.Forms
             {
                 LoadNotSyncedData(codigoEmpresa, entity);
             }
-            else if (detailType == SyncStatusDetail.Orphan)
+            else if (detailType == SyncStatusDetail.Orphans)
             {
                 LoadOrphans(codigoEmpresa, entity);
             }

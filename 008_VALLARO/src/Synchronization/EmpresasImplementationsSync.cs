@@ -1,7 +1,6 @@
 using System.Data.Entity;
 using System.Linq;
 using GalteRia;
-using GalteRia.SageRequestors;
 using AlbeNia;
 using Utils;
 namespace VALLARO.Synchronization
