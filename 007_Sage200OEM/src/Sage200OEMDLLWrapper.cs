@@ -97,7 +97,17 @@ namespace Sage200OEM
             // The registry lookups above only log; the object is created from the ProgID
             // regardless. When the ProgID is unregistered and throwOnError is false, _sage200OEM
             // stays null and IsSageOemInstalled returns false.
-            Type t = Type.GetTypeFromProgID(SAGE_DLL_ID, throwOnError);
+            Type t;
+            try
+            {
+                t = Type.GetTypeFromProgID(SAGE_DLL_ID, throwOnError);
+            }
+            catch (NotImplementedException) when (!throwOnError)
+            {
+                // Mono has no COM activation: no ProgID can be registered there, so it is taken
+                // as unregistered.
+                t = null;
+            }
             _sage200OEM = t != null ? Activator.CreateInstance(t) : null;
         }
 

@@ -211,14 +211,16 @@ namespace VALLARO.ServiceManagers
         public bool IsServiceInstalled()
         {
             // Reading Status throws InvalidOperationException when no service has this name. Any
-            // such exception, whatever its cause, is reported as not installed.
+            // such exception, whatever its cause, is reported as not installed. Under Mono there
+            // is no service manager and every ServiceController member throws
+            // NotImplementedException: no service is installed there either.
             using (var service = new ServiceController(_service.ServiceName))
             {
                 try
                 {
                     var status = service.Status;
                 }
-                catch (InvalidOperationException)
+                catch (Exception e) when (e is InvalidOperationException || e is NotImplementedException)
                 {
                     return false;
                 }
