@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
-using Connector.Configuration;
 using System.Data.Entity.ModelConfiguration.Conventions;
 
 namespace AlbeNia

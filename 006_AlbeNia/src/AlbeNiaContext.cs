@@ -67,6 +67,7 @@ namespace AlbeNia
         public virtual DbSet<IvaOfertaCliente> IvaOfertaCliente { get; set; }
         public virtual DbSet<LcClienteContactos> LcClienteContactos { get; set; }
         public virtual DbSet<LcClienteContactos_Sync> LcClienteContactos_Sync { get; set; }
+        public virtual DbSet<LcDelegacion> LcDelegacion { get; set; }
         public virtual DbSet<LineasAlbaranCliente> LineasAlbaranCliente { get; set; }
         public virtual DbSet<LineasOfertaCliente> LineasOfertaCliente { get; set; }
         public virtual DbSet<lsysAplicaciones> lsysAplicaciones { get; set; }

@@ -1,5 +1,3 @@
-using Connector;
-using Connector.Data;
 using ConnectorConfiguration;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 using System;
-using ConnectorLibrary.Base;
 using System.Data.Entity;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

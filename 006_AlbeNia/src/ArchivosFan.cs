@@ -1,4 +1,3 @@
-using ConnectorLibrary.Base;
 using System.Data.Entity;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.ModelConfiguration.Conventions;
-using Sage.Connector.Configuration;
 
 namespace AlbeNia
 {

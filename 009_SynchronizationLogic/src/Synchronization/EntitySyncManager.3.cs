@@ -304,7 +304,7 @@ namespace SynchronizationLogic.Synchronization
                             if(a.Status == null || (a.StatusId != null && userStatuses.Contains(a.StatusId.Value)))
                                 return true;
                             // In other cases we need to check if it has contacts
-                            if (this._contextSage.Contactos.Any(c => c.CodigoCliente == a.Code && c.CodigoEmpresa == this._codigoEmpresa))
+                            if (this._contextSage.LcClienteContactos.Any(c => c.CodigoCliente == a.Code && c.CodigoEmpresa == this._codigoEmpresa))
                                 return false;
                             // ... or invoicing delegations
                             if (this._contextSage.LcDelegacion.Any(ld => ld.CodigoCliente == a.Code && ld.CodigoEmpresa == this._codigoEmpresa))

@@ -8,7 +8,6 @@ using GalteRia.Entities;
 using GalteRia.Extensions;
 using GalteRia.Interfaces;
 using AlbeNia;
-using AlbeNia.Sage200;
 using SynchronizationLogic.Interfaces;
 using SynchronizationLogic.Model;
 using SynchronizationLogic.SageEntitiesCache;
