@@ -12,6 +12,15 @@ namespace AlbeNia
     public class AlbeNiaContext : DbContext, IApplicationSageDbContext
     {
         /// <summary>
+        /// Registers the date format interceptor once per process; it only acts on commands of
+        /// an AlbeNiaContext.
+        /// </summary>
+        static AlbeNiaContext()
+        {
+            System.Data.Entity.Infrastructure.Interception.DbInterception.Add(new DateFormatInterceptor());
+        }
+
+        /// <summary>
         /// Any path that builds the context without arguments fails here, including Entity
         /// Framework design-time tooling that looks for a parameterless constructor. Callers must
         /// use the string overload.

@@ -65,6 +65,9 @@ namespace AlbeNia
                 // SET DATEFORMAT lasts for the whole session, so it also affects any later
                 // commands on this connection.
                 modifyCommand.CommandText = "SET DATEFORMAT mdy;";
+                // Inside SaveChanges the connection holds a transaction, and SqlClient refuses a
+                // command on it that is not enlisted in that transaction.
+                modifyCommand.Transaction = command.Transaction;
                 modifyCommand.ExecuteNonQuery();
             }
         }
