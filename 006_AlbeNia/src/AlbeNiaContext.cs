@@ -12,6 +12,15 @@ namespace AlbeNia
     public class AlbeNiaContext : DbContext, IApplicationSageDbContext
     {
         /// <summary>
+        /// Registers the date format interceptor once per process; it only acts on commands of
+        /// an AlbeNiaContext.
+        /// </summary>
+        static AlbeNiaContext()
+        {
+            System.Data.Entity.Infrastructure.Interception.DbInterception.Add(new DateFormatInterceptor());
+        }
+
+        /// <summary>
         /// Any path that builds the context without arguments fails here, including Entity
         /// Framework design-time tooling that looks for a parameterless constructor. Callers must
         /// use the string overload.
@@ -67,6 +76,7 @@ namespace AlbeNia
         public virtual DbSet<IvaOfertaCliente> IvaOfertaCliente { get; set; }
         public virtual DbSet<LcClienteContactos> LcClienteContactos { get; set; }
         public virtual DbSet<LcClienteContactos_Sync> LcClienteContactos_Sync { get; set; }
+        public virtual DbSet<LcDelegacion> LcDelegacion { get; set; }
         public virtual DbSet<LineasAlbaranCliente> LineasAlbaranCliente { get; set; }
         public virtual DbSet<LineasOfertaCliente> LineasOfertaCliente { get; set; }
         public virtual DbSet<lsysAplicaciones> lsysAplicaciones { get; set; }
