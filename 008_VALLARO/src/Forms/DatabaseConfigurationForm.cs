@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using ConnectorConfiguration;
 using VALLARO.Properties;
@@ -225,7 +224,7 @@ namespace VALLARO.Forms
         {
             try
             {
-                using (SqlConnection connection = new SqlConnection(SqlConnectionStringBuilder.GenerateConnectionString(_configuration)))
+                using (var connection = new System.Data.SqlClient.SqlConnection(SqlConnectionStringBuilder.GenerateConnectionString(_configuration)))
                 {
                     connection.Open();
                 }

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
 using ConnectorConfiguration;
@@ -131,7 +130,7 @@ namespace VALLARO.Forms
         {
             try
             {
-                using (SqlConnection connection = new SqlConnection(SqlConnectionStringBuilder.GenerateConnectionString(configuration)))
+                using (var connection = new System.Data.SqlClient.SqlConnection(SqlConnectionStringBuilder.GenerateConnectionString(configuration)))
                 {
                     connection.Open();
                 }

@@ -1,0 +1,187 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using ConnectorConfiguration;
+using GalteRia;
+using Microsoft.Win32;
+using Sage200OEM;
+using Utils;
+using VALLARO;
+using VALLARO.Forms;
+using Xunit;
+
+// The program's forms and the tests of other parts write the same configuration files beside the
+// program, and Windows Forms keeps one message queue: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// 008_VALLARO's windows, created as Program and the main window create them, behind the
+    /// licence check. Run under xvfb-run.
+    /// </summary>
+    public class VALLAROTests
+    {
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Gives the message loop time to deliver what the window system sends.
+        /// </summary>
+        private static void PumpUntil(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void DatabaseWizardSavesBothConfigurationFilesWithWhatWasTyped()
+        {
+            var context = new Context
+            {
+                databaseSageConfiguration = new DatabaseConfiguration(),
+                databaseFMConfiguration = new DatabaseConfiguration()
+            };
+            using (var wizard = new DatabaseConfigurationWizardForm(context, false, null))
+            {
+                wizard.Show();
+                Find<TextBox>(wizard, "gbSageDataSource").Text = "sage-server";
+                Find<TextBox>(wizard, "gbSageInitialCatalog").Text = "EMPRESA";
+                Find<TextBox>(wizard, "gbFMDataSource").Text = "sync-server";
+                Find<TextBox>(wizard, "gbFMPassword").Text = "fm-secret";
+                Find<Button>(wizard, "btnFinish").PerformClick();
+                wizard.Close();
+            }
+
+            var sage = DatabaseConfigurationProvider.GetConfigurationSage(false);
+            var fm = DatabaseConfigurationProvider.GetConfigurationFM(false);
+            Assert.Equal("sage-server", sage.DataSource);
+            Assert.Equal("EMPRESA", sage.InitialCatalog);
+            Assert.Equal("sync-server", fm.DataSource);
+            Assert.Equal("fm-secret", fm.Password);
+        }
+
+        [Fact]
+        public void ConnectorConfigurationFormSavesTheEditedConfigurationToItsFile()
+        {
+            var configuration = new DatabaseConfiguration { ConfigFileLocation = DatabaseConfigurationProvider.configFileLocationSage };
+            using (var form = new DatabaseConfigurationForm(configuration))
+            {
+                form.Show();
+                Find<TextBox>(form, "txtDataSource").Text = "edited-server";
+                Find<CheckBox>(form, "chkTrustServerCertificate").Checked = true;
+                Find<Button>(form, "btnSave").PerformClick();
+                form.Close();
+            }
+
+            var stored = DatabaseConfigurationProvider.GetConfigurationSage(false);
+            Assert.Equal("edited-server", stored.DataSource);
+            Assert.True(stored.TrustServerCertificate);
+        }
+
+        [Fact]
+        public void SettingsFormWritesEachChangeToTheRegistry()
+        {
+            WindowsRegistryManager.SetAutoUpdate(false);
+            WindowsRegistryManager.SetActivateSyncTables(true);
+            WindowsRegistryManager.SetRunAtStartup(false);
+            using (var form = new ProgramSettingsForm("Data Source=nohost"))
+            {
+                form.Show();
+                Assert.False(Find<CheckBox>(form, "chkAutomaticUpdate").Checked);
+                Assert.True(Find<CheckBox>(form, "chkActivateSyncTables").Checked);
+
+                Find<CheckBox>(form, "chkAutomaticUpdate").Checked = true;
+                Find<CheckBox>(form, "chkActivateSyncTables").Checked = false;
+                Find<CheckBox>(form, "chkRunAtStart").Checked = true;
+                form.Close();
+            }
+
+            Assert.True(WindowsRegistryManager.GetAutoUpdate());
+            Assert.False(WindowsRegistryManager.GetActivateSyncTables());
+            Assert.True(WindowsRegistryManager.IsRunAtStartupEnabled());
+            using (var run = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run"))
+            {
+                Assert.Equal("\"" + ProgramInfo.GetExecutablePath() + "\"", run.GetValue("VALLARO"));
+            }
+        }
+
+        [Fact]
+        public void InstallRegistersStartWithWindowsOnlyOnTheFirstRun()
+        {
+            using (var settings = Registry.CurrentUser.CreateSubKey(@"Software\VALLARO"))
+            {
+                settings.DeleteValue("FirstRunDone", false);
+            }
+            WindowsRegistryManager.SetRunAtStartup(false);
+
+            WindowsRegistryManager.EnsureRunAtStartupOnFirstRun();
+            Assert.True(WindowsRegistryManager.IsRunAtStartupEnabled());
+
+            // The user turns it off; a later install keeps that choice.
+            WindowsRegistryManager.SetRunAtStartup(false);
+            WindowsRegistryManager.EnsureRunAtStartupOnFirstRun();
+            Assert.False(WindowsRegistryManager.IsRunAtStartupEnabled());
+        }
+
+        [Fact]
+        public void ImplementationFormCarriesTheEditedKeysToTheImplementationRow()
+        {
+            var implementation = new FM_Implementations { CodigoEmpresa = 1, ImplementationName = "old", ApiPublicKey = "pub" };
+            using (var form = new SingleImplementationManagementForm(null, new DatabaseConfiguration(), null, null, implementation))
+            {
+                form.Show();
+                Assert.Equal("pub", Find<TextBox>(form, "publicKeyTextBox").Text);
+
+                Find<TextBox>(form, "implementationTextBox").Text = "acme";
+                Find<TextBox>(form, "privateKeyTextBox").Text = "secret";
+                Find<TextBox>(form, "IdTextBox").Text = "42";
+                form.Close();
+            }
+
+            Assert.Equal("acme", implementation.ImplementationName);
+            Assert.Equal("secret", implementation.ApiPrivateKey);
+            Assert.Equal(42, implementation.ImplementationId);
+        }
+
+        /// <summary>
+        /// A second start of the program posts WM_SHOWME to every window; the running main window
+        /// shows itself again.
+        /// </summary>
+        [Fact]
+        public void SecondInstanceMessageShowsTheHiddenMainWindow()
+        {
+            using (var main = new MainDevelopForm(new Context()))
+            {
+                main.Show();
+                main.Hide();
+                PumpUntil(() => !main.Visible);
+
+                NativeMethods.PostMessage((IntPtr)NativeMethods.HWND_BROADCAST, NativeMethods.WM_SHOWME, IntPtr.Zero, IntPtr.Zero);
+                PumpUntil(() => main.Visible);
+
+                Assert.True(main.Visible);
+                main.Close();
+            }
+        }
+
+        /// <summary>
+        /// Without the Sage 200 OEM library an import answers -1, which the CSV and reverse sync
+        /// forms read as a failure.
+        /// </summary>
+        [Fact]
+        public void ImportWithoutTheOemLibraryAnswersMinusOne()
+        {
+            var connector = new Sage200Connector(new LoggerWrapper(), 1, new DatabaseConfiguration());
+
+            Assert.False(Sage200Connector.IsSage200OEMInstalled());
+            Assert.Equal(-1, connector.ImportarIem(1, "1", ModuloSage.GestionComercial));
+        }
+    }
+}
