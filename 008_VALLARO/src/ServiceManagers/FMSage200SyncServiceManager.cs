@@ -133,6 +133,8 @@ namespace VALLARO.ServiceManagers
 
                     using (var installer = GetInstaller())
                     {
+                        // An empty command line rather than null, which Mono's InstallContext
+                        // cannot parse.
                         // The same dictionary goes to Install and Rollback, so a rollback sees
                         // whatever state the install recorded before failing.
                         System.Collections.IDictionary savedState = new System.Collections.Hashtable();
@@ -141,7 +143,7 @@ namespace VALLARO.ServiceManagers
                             var transactedInstaller = new TransactedInstaller
                             {
                                 Installers = { installer },
-                                Context = new InstallContext(tempFilePath, null)
+                                Context = new InstallContext(tempFilePath, new string[0])
                             };
 
                             transactedInstaller.Install(savedState);
@@ -176,7 +178,7 @@ namespace VALLARO.ServiceManagers
                         var transactedInstaller = new TransactedInstaller
                         {
                             Installers = { installer },
-                            Context = new InstallContext("", null)
+                            Context = new InstallContext("", new string[0])
                         };
 
                         transactedInstaller.Uninstall(null);
