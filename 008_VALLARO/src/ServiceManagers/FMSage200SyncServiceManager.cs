@@ -133,8 +133,6 @@ namespace VALLARO.ServiceManagers
 
                     using (var installer = GetInstaller())
                     {
-                        // An empty command line rather than null, which Mono's InstallContext
-                        // cannot parse.
                         // The same dictionary goes to Install and Rollback, so a rollback sees
                         // whatever state the install recorded before failing.
                         System.Collections.IDictionary savedState = new System.Collections.Hashtable();
@@ -143,6 +141,8 @@ namespace VALLARO.ServiceManagers
                             var transactedInstaller = new TransactedInstaller
                             {
                                 Installers = { installer },
+                                // An empty command line rather than null, which Mono's
+                                // InstallContext cannot parse.
                                 Context = new InstallContext(tempFilePath, new string[0])
                             };
 
