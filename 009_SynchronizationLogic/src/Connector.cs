@@ -389,12 +389,12 @@ namespace SynchronizationLogic
         public static string UpdateQuotesLines(string token, List<UpdateBulkEntry> items)
         {
             var endpoint = "https://api.pridevik.com/api/v4/salesordersLines/bulk";
-            return NetworkManager.RequestToServer(token, endpoint, JsonConvert.SerializeObject(items), "PUT");
+            return NetworkManager.RequestToServer(token, endpoint, JsonConvert.SerializeObject(items), "PUT", true);
         }
         public static string UpdateQuotesHeaders(string token, List<UpdateBulkEntry> items)
         {
             var endpoint = "https://api.pridevik.com/api/v4/salesorders/bulk";
-            return NetworkManager.RequestToServer(token, endpoint, JsonConvert.SerializeObject(items), "PUT");
+            return NetworkManager.RequestToServer(token, endpoint, JsonConvert.SerializeObject(items), "PUT", true);
         }
 
         #endregion
@@ -403,7 +403,7 @@ namespace SynchronizationLogic
         public static string UpdateContacts(string token, List<UpdateBulkEntry> items)
         {
             var endpoint = "https://api.pridevik.com/api/v4/contacts/bulk";
-            return NetworkManager.RequestToServer(token, endpoint, JsonConvert.SerializeObject(items), "PUT");
+            return NetworkManager.RequestToServer(token, endpoint, JsonConvert.SerializeObject(items), "PUT", true);
         }
 
         #endregion
@@ -412,7 +412,7 @@ namespace SynchronizationLogic
         public static string UpdateAccounts(string token, List<UpdateBulkEntry> items)
         {
             var endpoint = "https://api.pridevik.com/api/v4/accounts/bulk";
-            return NetworkManager.RequestToServer(token, endpoint, JsonConvert.SerializeObject(items), "PUT");
+            return NetworkManager.RequestToServer(token, endpoint, JsonConvert.SerializeObject(items), "PUT", true);
         }
 
         #endregion
@@ -420,7 +420,7 @@ namespace SynchronizationLogic
         {
             var endpoint = "https://api.pridevik.com/api/v4/salesorders/bulk";
             List<UpdateBulkEntry> items = new List<UpdateBulkEntry> { item };
-            return NetworkManager.RequestToServer(token, endpoint, JsonConvert.SerializeObject(items), "PUT");
+            return NetworkManager.RequestToServer(token, endpoint, JsonConvert.SerializeObject(items), "PUT", true);
         }
 
         /// <summary>
@@ -747,7 +747,7 @@ namespace SynchronizationLogic
                     Data = baseObjects[data.Key],
                 });
             }
-            return NetworkManager.RequestToServer(token, uri, JsonConvert.SerializeObject(entries), method);
+            return NetworkManager.RequestToServer(token, uri, JsonConvert.SerializeObject(entries), method, true);
         }
 
         /// <summary>
@@ -768,7 +768,7 @@ namespace SynchronizationLogic
                     Data = baseObjects[data.Key],
                 });
             }
-            return NetworkManager.RequestToServer(token, uri, JsonConvert.SerializeObject(entries), method);
+            return NetworkManager.RequestToServer(token, uri, JsonConvert.SerializeObject(entries), method, true);
         }
 
         /// <summary>
@@ -806,7 +806,7 @@ namespace SynchronizationLogic
                     Id = data.Value.Value,
                 });
             }
-            return JsonConvert.DeserializeObject<List<ApiBulkResponse>>(NetworkManager.RequestToServer(token, uri, JsonConvert.SerializeObject(entries), "DELETE"));
+            return JsonConvert.DeserializeObject<List<ApiBulkResponse>>(NetworkManager.RequestToServer(token, uri, JsonConvert.SerializeObject(entries), "DELETE", true));
         }
 
         #endregion
@@ -820,7 +820,7 @@ namespace SynchronizationLogic
             // Any non-null response counts as success, because the body may be plain text rather
             // than JSON.
             var endPoint = "https://be-provider.pridevik.com/api/v4/log/version";
-            var result = NetworkManager.RequestToServer(token, endPoint, JsonConvert.SerializeObject(info), "POST");
+            var result = NetworkManager.RequestToServer(token, endPoint, JsonConvert.SerializeObject(info), "POST", true);
 
             // Alternative logic in case we receive a string instead of a JSON from server
             return result != null ? true : false;
@@ -850,7 +850,7 @@ namespace SynchronizationLogic
         {
             var endPoint = "https://be-provider.pridevik.com/api/v4/log/vendor_status";
             
-            var result = NetworkManager.RequestToServer(token, endPoint, data, "POST");
+            var result = NetworkManager.RequestToServer(token, endPoint, data, "POST", true);
             if (result == null)
                 return null;
 

@@ -1,4 +1,4 @@
-using Connector;
+using static SynchronizationLogic.Connector;
 using GalteRia;
 using GalteRia.Entities;
 using SynchronizationLogic.Interfaces;

@@ -8,14 +8,8 @@ using Utils;
 
 namespace SynchronizationLogic
 {
-    public class MemoryGarbageController : IGarbageController
+    public partial class MemoryGarbageController : IGarbageController
     {
-        private GalteRiaContext _contextFM;
-        private AlbeNiaContext _contextSage;
-        private Int16 _codigoEmpresa;
-        
-        protected ILogHelper _logger;
-        
         public bool MarkUnreferencedContacts(Guid SyncProcessId)
         {
             try

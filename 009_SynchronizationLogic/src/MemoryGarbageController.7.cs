@@ -12,14 +12,8 @@ using AlbeNia;
 
 namespace SynchronizationLogic
 {
-    public class MemoryGarbageController : IGarbageController
+    public partial class MemoryGarbageController : IGarbageController
     {
-        private GalteRiaContext _contextFM;
-        private AlbeNiaContext _contextSage;
-        private short _codigoEmpresa;
-
-        protected ILogHelper _logger;
-
         
         public bool MarkUnreferencedDeliveryNotesLines(Guid SyncProcessId)
         {

@@ -4,7 +4,6 @@ using System.Linq;
 using GalteRia.Entities;
 using System;
 using AlbeNia;
-using SynchronizationLogic.Enums;
 using SynchronizationLogic.Interfaces;
 
 namespace SynchronizationLogic

@@ -14,7 +14,7 @@ namespace SynchronizationLogic
     /// Works on one company, set at construction, against both the ERP and CRM contexts. The
     /// contexts and logger are supplied from outside and used as given.
     /// </summary>
-    public class MemoryGarbageController : IGarbageController
+    public partial class MemoryGarbageController : IGarbageController
     {
         public const string PARENT_FAMILY = "**********";
 

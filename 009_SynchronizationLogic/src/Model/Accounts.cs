@@ -26,6 +26,11 @@ namespace SynchronizationLogic.Model
         public KeyValue CountryId { get; set; }
         public KeyValue BranchId { get; set; }
         public KeyValue StatusId { get; set; }
+        public string Status { get; set; }
+        /// <summary>
+        /// The accounting customer code (CodigoCliente).
+        /// </summary>
+        public string Code { get; set; }
         public KeyValue RateId { get; set; }
         public string Phone { get; set; }
         public string Phone2 { get; set; }

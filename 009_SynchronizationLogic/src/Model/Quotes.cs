@@ -1017,6 +1017,16 @@ namespace SynchronizationLogic.Model
             set;
         }
 
+        /// <summary>
+        /// The last action accounting applied to the quote; "cancelled" keeps it out of the
+        /// reverse sync.
+        /// </summary>
+        public string SageLastAction
+        {
+            get;
+            set;
+        }
+
 
         /// <summary>
         /// True only when the base checks pass and the quote-specific rules hold. The base result

@@ -1270,6 +1270,76 @@ namespace SynchronizationLogic.Synchronization
             }
         }
 
+        public void CalculaionZ_NumFacturasPendientesCobroSage200(List<FM_Accounts> accounts)
+        {
+            // Receivables (Prevision "C") that are neither deleted nor remitted are still pending.
+            var groupQuery = _contextSage.CarteraEfectos
+                .AsNoTracking()
+                .Where(r => r.CodigoEmpresa == _codigoEmpresa && r.Prevision == "C" && r.StatusBorrado == 0 && r.StatusRemesado == 0)
+                .GroupBy(r => new { r.CodigoEmpresa, r.CodigoClienteProveedor })
+                .Select(group => new
+                {
+                    group.Key.CodigoEmpresa,
+                    CodigoCliente = group.Key.CodigoClienteProveedor,
+                    NumeroPendientes = group.Count()
+                })
+                .ToList();
+
+            foreach (var item in groupQuery)
+            {
+                int index = accounts.FindLastIndex(c => c.CodigoCliente == item.CodigoCliente && c.CodigoEmpresa == item.CodigoEmpresa);
+                if (index > -1)
+                {
+                    accounts[index].Z_NumFacturasPendientesCobroSage200 = item.NumeroPendientes;
+                }
+                else
+                {
+                    FM_Accounts account = new FM_Accounts
+                    {
+                        CodigoEmpresa = item.CodigoEmpresa,
+                        CodigoCliente = item.CodigoCliente,
+                        Z_NumFacturasPendientesCobroSage200 = item.NumeroPendientes
+                    };
+                    accounts.Add(account);
+                }
+            }
+        }
+
+        public void CalculationZ_ImportesPendientesCobroSage200(List<FM_Accounts> accounts)
+        {
+            // The same pending receivables, summed by their outstanding amount.
+            var groupQuery = _contextSage.CarteraEfectos
+                .AsNoTracking()
+                .Where(r => r.CodigoEmpresa == _codigoEmpresa && r.Prevision == "C" && r.StatusBorrado == 0 && r.StatusRemesado == 0)
+                .GroupBy(r => new { r.CodigoEmpresa, r.CodigoClienteProveedor })
+                .Select(group => new
+                {
+                    group.Key.CodigoEmpresa,
+                    CodigoCliente = group.Key.CodigoClienteProveedor,
+                    SumaPendiente = group.Sum(r => r.ImportePendiente)
+                })
+                .ToList();
+
+            foreach (var item in groupQuery)
+            {
+                int index = accounts.FindLastIndex(c => c.CodigoCliente == item.CodigoCliente && c.CodigoEmpresa == item.CodigoEmpresa);
+                if (index > -1)
+                {
+                    accounts[index].Z_ImportesPendientesCobroSage200 = item.SumaPendiente;
+                }
+                else
+                {
+                    FM_Accounts account = new FM_Accounts
+                    {
+                        CodigoEmpresa = item.CodigoEmpresa,
+                        CodigoCliente = item.CodigoCliente,
+                        Z_ImportesPendientesCobroSage200 = item.SumaPendiente
+                    };
+                    accounts.Add(account);
+                }
+            }
+        }
+
         public override bool IsReadyToSync(BaseEntity entity)
         {
             bool res = false;

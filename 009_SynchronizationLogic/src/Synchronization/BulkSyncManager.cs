@@ -15,7 +15,8 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using Utils;
-using static SynchronizationLogic.Constants;
+using SynchronizationLogic.Constants;
+using SettingKeys = GalteRia.Entities.Settings;
 
 namespace SynchronizationLogic.Synchronization
 {
@@ -180,16 +181,16 @@ namespace SynchronizationLogic.Synchronization
                         switch (r)
                         {
                             case Accounts a:
-                                res = entity.PrepareDataToReverseSync(a);
+                                res = entity.PrepareDataToReverseSync(a, entity.GetKeysForSync(a));
                                 break;
                             case Contacts c:
-                                res = entity.PrepareDataToReverseSync(c);
+                                res = entity.PrepareDataToReverseSync(c, entity.GetKeysForSync(c));
                                 break;
                             case Quotes q:
-                                res = entity.PrepareDataToReverseSync(q);
+                                res = entity.PrepareDataToReverseSync(q, entity.GetKeysForSync(q));
                                 break;
                             case QuotesLines l:
-                                res = entity.PrepareDataToReverseSync(l);
+                                res = entity.PrepareDataToReverseSync(l, entity.GetKeysForSync(l));
                                 break;
                         }
 
@@ -213,7 +214,7 @@ namespace SynchronizationLogic.Synchronization
                     }
 
                     if(maxLastUpdated != null)
-                        entity.SaveLastSyncProcess((DateTime)maxLastUpdated, currentTimestamp: true);
+                        entity.SaveLastSyncProcess((DateTime)maxLastUpdated, isReverse: true);
                     
                     return true;
                 }
@@ -435,7 +436,7 @@ namespace SynchronizationLogic.Synchronization
                         dateSynced = (DateTime)dateModified;
                 }
 
-                entitySync.SaveLastSyncProcess((DateTime)dateSynced, currentTimestamp: true);
+                entitySync.SaveLastSyncProcess((DateTime)dateSynced, isReverse: true);
                 OnEntityMessage($"SyncPrevious {entitySync.ENTITY_NAME} finalized with {totalErrors} Errors");
                 return true;
             }

@@ -50,7 +50,7 @@ namespace SynchronizationLogic.Synchronization
             var datFin = _contextSage.LcClienteContactos_Sync
                 .AsNoTracking()
                 .Where(sync => sync.CodigoEmpresa == _codigoEmpresa && sync.sysFechaRegistro <= DateTime.Now)
-                .Select(s => s.sysFechaRegistro)
+                .Select(s => (DateTime?)s.sysFechaRegistro)
                 .Max();
 
             return (datFin.HasValue == false) ? DateTime.MinValue : datFin.GetValueOrDefault();

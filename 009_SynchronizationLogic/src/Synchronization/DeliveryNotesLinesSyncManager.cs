@@ -81,6 +81,43 @@ namespace SynchronizationLogic.Synchronization
             }
         }
 
+        /// <summary>
+        /// The Sage delivery note lines PrepareDataToSync would stage as new: those from the
+        /// starting year (or the year of lastSyncProcess, if later) with no live row in
+        /// FM_DeliveryNotesLines. Each item carries the line's keys in Lineas, an unsaved
+        /// FM_DeliveryNotesLines.
+        /// </summary>
+        public List<object> GetPendingEntitiesToSync(DateTime lastSyncProcess, Guid IdProcesoIME)
+        {
+            int yearFilter = GetInvoicesStartingSyncYear();
+            if (yearFilter < lastSyncProcess.Year) yearFilter = lastSyncProcess.Year;
+
+            var linesFM = _contextFM.FM_DeliveryNotesLines.AsNoTracking()
+                .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.deleted == false)
+                .Select(row => row.LineasPosicion)
+                .ToHashSet();
+
+            return _contextSage.LineasAlbaranCliente.AsNoTracking()
+                .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.EjercicioAlbaran >= yearFilter)
+                .ToList()
+                .Where(row => !linesFM.Contains(row.LineasPosicion))
+                .Select(row => (object)new
+                {
+                    Lineas = new FM_DeliveryNotesLines
+                    {
+                        CodigoEmpresa = row.CodigoEmpresa,
+                        LineasPosicion = row.LineasPosicion,
+                        SageId = row.LineasPosicion,
+                        EjercicioAlbaran = row.EjercicioAlbaran,
+                        SerieAlbaran = row.SerieAlbaran,
+                        NumeroAlbaran = row.NumeroAlbaran,
+                        Orden = row.Orden,
+                        SyncProcessId = IdProcesoIME
+                    }
+                })
+                .ToList();
+        }
+
         public override int PrepareDataToSync(DateTime lastSyncProcess, Guid IdProcesoIME)
         {
             totalSaved = 0;
@@ -246,6 +283,15 @@ namespace SynchronizationLogic.Synchronization
                 }
             }
             return totalSaved;
+        }
+
+        /// <summary>
+        /// This entity is not synced back from the CRM (SYNC_FROM_PRIDEVIK is false), so no change
+        /// is applied to accounting.
+        /// </summary>
+        public override bool DoChangeSync(Guid IdProcesoIME, BaseEntity entity)
+        {
+            return false;
         }
 
         public override bool PrepareDataToReverseSync<T>(T entity, string[] keyValues, bool syncPrevious = false)

@@ -2,7 +2,6 @@ using GalteRia;
 using GalteRia.Interfaces;
 using Newtonsoft.Json.Linq;
 using AlbeNia;
-using SynchronizationLogic.Common.Mapping;
 using SynchronizationLogic.Interfaces;
 using SynchronizationLogic.Model;
 using System;
@@ -447,6 +446,41 @@ namespace SynchronizationLogic.Synchronization
         #endregion
 
         #region Preparation to Sync
+        /// <summary>
+        /// The Sage delivery notes PrepareDataToSync would stage as new: those from the starting
+        /// year (or the year of lastSyncProcess, if later) with no live row in FM_DeliveryNotes.
+        /// Each item carries the note's keys in Albaranes, an unsaved FM_DeliveryNotes.
+        /// </summary>
+        public List<object> GetPendingEntitiesToSync(DateTime lastSyncProcess, Guid IdProcesoIME)
+        {
+            var startingYear = GetInvoicesStartingSyncYear();
+            if (startingYear < lastSyncProcess.Year)
+                startingYear = lastSyncProcess.Year;
+
+            var deliveryNotesFM = _contextFM.FM_DeliveryNotes.AsNoTracking()
+                .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.deleted == false)
+                .Select(row => row.SageId)
+                .ToHashSet();
+
+            return _contextSage.CabeceraAlbaranCliente.AsNoTracking()
+                .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.EjercicioAlbaran >= startingYear)
+                .ToList()
+                .Where(row => !deliveryNotesFM.Contains(row.IdAlbaranCli))
+                .Select(row => (object)new
+                {
+                    Albaranes = new FM_DeliveryNotes
+                    {
+                        CodigoEmpresa = row.CodigoEmpresa,
+                        SageId = row.IdAlbaranCli,
+                        EjercicioAlbaran = row.EjercicioAlbaran,
+                        SerieAlbaran = row.SerieAlbaran,
+                        NumeroAlbaran = row.NumeroAlbaran,
+                        SyncProcessId = IdProcesoIME
+                    }
+                })
+                .ToList();
+        }
+
         public override DateTime GetLastChange()
         {
             // Entries dated in the future are ignored, so a wrong clock in Sage cannot push the

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Z.EntityFramework.Extensions;
+using SynchronizationLogic.Constants;
 using Utils;
 using GalteRia;
 using AlbeNia;
@@ -177,7 +178,7 @@ namespace SynchronizationLogic.Synchronization
 
                         break;
 
-                    case EntityName.InvoiceHeaders:
+                    case EntityName.Invoices:
 
                         while (hasNext)
                         {
@@ -189,7 +190,7 @@ namespace SynchronizationLogic.Synchronization
                             }
                             if (invoices.Count == lastCount)
                             {
-                                _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.InvoiceHeaders, lastCount));
+                                _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Invoices, lastCount));
                                 break;
                             }
                             lastCount = invoices.Count;
@@ -252,7 +253,7 @@ namespace SynchronizationLogic.Synchronization
 
                         break;
 
-                    case EntityName.InvoiceLines:
+                    case EntityName.InvoicesLines:
 
                         while (hasNext)
                         {
@@ -264,7 +265,7 @@ namespace SynchronizationLogic.Synchronization
                             }
                             if (invoiceLines.Count == lastCount)
                             {
-                                _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.InvoiceLines, lastCount));
+                                _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.InvoicesLines, lastCount));
                                 break;
                             }
                             lastCount = invoiceLines.Count;
@@ -287,7 +288,7 @@ namespace SynchronizationLogic.Synchronization
 
                         break;
 
-                    case EntityName.Quote:
+                    case EntityName.Quotes:
 
                         while (hasNext)
                         {
@@ -299,7 +300,7 @@ namespace SynchronizationLogic.Synchronization
                             }
                             if (quotes.Count == lastCount)
                             {
-                                _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Quote, lastCount));
+                                _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Quotes, lastCount));
                                 break;
                             }
                             lastCount = quotes.Count;

@@ -1,4 +1,4 @@
-using Connector;
+using static SynchronizationLogic.Connector;
 using GalteRia;
 using GalteRia.Entities;
 using AlbeNia;
@@ -161,7 +161,7 @@ namespace SynchronizationLogic.Synchronization
                                 // The quote manager shares this manager's contexts, so its mapping
                                 // is saved by the SaveChanges below.
                                 QuotesSyncManager quoteSyncManager = new QuotesSyncManager(_contextSage, _contextFM, _codigoEmpresa, this._connector, this._logger);
-                                quoteSyncManager.MapSageToSyncTable(cabeceraOfertaCliente, quote);
+                                quoteSyncManager.MapSageToSyncTable(cabeceraOfertaCliente, quote, quote.dtSageLastUpdate);
                                 quote.StatusId = quoteId;
                                 quote.InternalComment = "OFERTA SINCRONIZADA: La Oferta se ha sincronizado de forma definitiva en Sage200 y a partir de este momento ya se puede seguir gestionando desde ahí.";
                                 // The quote ExtId combines the Sage quote GUID and the quote type,
@@ -301,7 +301,7 @@ namespace SynchronizationLogic.Synchronization
                         .Where(a => {
                             // If it has been created as POTENIAL CUSTOMER or in UPDATE_CONTACT
                             // it needs to be sent, anyway
-                            if(a.Status == null || (a.StatusId != null && userStatuses.Contains(a.StatusId.Value)))
+                            if(a.Status == null || (a.StatusId != null && userStatuses.Contains(a.StatusId.Id)))
                                 return true;
                             // In other cases we need to check if it has contacts
                             if (this._contextSage.Contactos.Any(c => c.CodigoCliente == a.Code && c.CodigoEmpresa == this._codigoEmpresa))

@@ -603,7 +603,7 @@ namespace SynchronizationLogic.Synchronization
             var lastSync = _contextFM.FM_SyncProcess.AsNoTracking()
               .Where(reg => reg.Key == ENTITY_NAME
               && reg.CodigoEmpresa == this._codigoEmpresa
-              ).Max(reg => reg.Modified);
+              ).Max(reg => (DateTime?)reg.Modified);
 
             if(lastSync != null)
             {

@@ -2,7 +2,6 @@ using GalteRia;
 using GalteRia.Entities;
 using Newtonsoft.Json;
 using SynchronizationLogic.Interfaces;
-using SynchronizationLogic.Logs;
 using SynchronizationLogic.Model;
 using System;
 using System.Collections.Generic;
@@ -10,6 +9,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Entity.Migrations;
 using System.Linq;
 using System.Linq.Expressions;
+using SettingKeys = GalteRia.Entities.Settings;
 
 namespace SynchronizationLogic.Synchronization
 {
@@ -21,7 +21,7 @@ namespace SynchronizationLogic.Synchronization
         /// </summary>
         public int GetInvoicesStartingSyncYear()
         {
-            var Setting = _contextFM.FM_Settings.AsNoTracking().Where(s => s.CodigoEmpresa == _codigoEmpresa && s.SettingKey == (int)SettingKeys.InvoicesStartingSyncYear).FirstOrDefault();
+            var Setting = _contextFM.FM_Settings.AsNoTracking().Where(s => s.CodigoEmpresa == _codigoEmpresa && s.SettingKey == SettingKeys.InvoicesStartingSyncYear).FirstOrDefault();
             if (Setting != null)
                 return int.Parse(Setting.SettingValue);
             else
@@ -35,7 +35,7 @@ namespace SynchronizationLogic.Synchronization
         /// </summary>
         public DateTime GetLastReverseSyncProcess()
         {
-            var lastProcessReverse = _contextFM.FM_SyncProcess.AsNoTracking().Where(reg => reg.Key == ENTITY_NAME + EntitySyncManager.REVERSE && reg.CodigoEmpresa == _codigoEmpresa).Max(reg => reg.Modified);
+            var lastProcessReverse = _contextFM.FM_SyncProcess.AsNoTracking().Where(reg => reg.Key == ENTITY_NAME + EntitySyncManager.REVERSE && reg.CodigoEmpresa == _codigoEmpresa).Max(reg => (DateTime?)reg.Modified);
             DateTime? lastProccess = null;
 
             switch (ENTITY_NAME)

@@ -1,4 +1,3 @@
-using Connector.SeedWorkCommon;
 using GalteRia;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

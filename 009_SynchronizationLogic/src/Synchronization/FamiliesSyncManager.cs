@@ -124,6 +124,15 @@ namespace SynchronizationLogic.Synchronization
             return GetEntitiesPendingToSync(currentIndex, SysProcessId);
         }
 
+        /// <summary>
+        /// This entity is not synced back from the CRM (SYNC_FROM_PRIDEVIK is false), so no change
+        /// is applied to accounting.
+        /// </summary>
+        public override bool DoChangeSync(Guid IdProcesoIME, BaseEntity entity)
+        {
+            return false;
+        }
+
         public override bool PrepareDataToReverseSync<T>(T entity, string[] keyValues, bool syncPrevious = false)
         {
             FamiliasProd source = entity as FamiliasProd;
@@ -248,7 +257,7 @@ namespace SynchronizationLogic.Synchronization
         {
             var lastDate = _contextSage.Familias_Sync.AsNoTracking()
                             .Where(sync => sync.CodigoEmpresa == _codigoEmpresa && sync.sysFechaRegistro <= DateTime.Now)
-                            .Max(s => s.sysFechaRegistro);
+                            .Max(s => (DateTime?)s.sysFechaRegistro);
 
             // With no log rows for the company, the result is DateTime.MinValue, which makes every
             // change count as new.

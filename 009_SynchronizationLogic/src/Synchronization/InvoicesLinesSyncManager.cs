@@ -874,7 +874,7 @@ namespace SynchronizationLogic.Synchronization
                         _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                         TmpIME_LineasDocumento updateInvoiceLine = MapToSageTable(IdProcesoIME, invoice, existingInvoice);
 
-                        updateInvoiceLine.TipoImportacionIME = (byte)TmpIME_Lineas_Importacion.Modificar;
+                        updateInvoiceLine.TipoImportacionIME = (byte)Constants.SageIMEActions.Update;
                         _contextSage.TmpIME_LineasDocumento.Add(updateInvoiceLine);
 
                         _contextSage.SaveChanges();
@@ -918,7 +918,7 @@ namespace SynchronizationLogic.Synchronization
                         //Invoice already exists and has to be DELETED. Create a new TmpIME_LineasDocumento and execute it
                         _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                         TmpIME_LineasDocumento deleteInvoiceLine = MapToSageTable(IdProcesoIME, invoice, existingInvoice);
-                        deleteInvoiceLine.TipoImportacionIME = (byte)TmpIME_Lineas_Importacion.Eliminar;
+                        deleteInvoiceLine.TipoImportacionIME = (byte)Constants.SageIMEActions.Delete;
                         _contextSage.TmpIME_LineasDocumento.Add(deleteInvoiceLine);
 
                         _contextSage.SaveChanges();
@@ -970,7 +970,7 @@ namespace SynchronizationLogic.Synchronization
                 }
                 else
                 {
-                    invoiceLine.ErrorCode = (int)APIResponse.NotFound;
+                    invoiceLine.ErrorCode = (int)Constants.ErrorCode.Validation_EntityRelated;
                     invoiceLine.ErrorMessage = $"SalesOrderId = {existsSalesOrder}, ProductId = {existsProduct}";
                     // The re-sync flag is cleared, so a line that is not ready is not retried
                     // until it is flagged again.

@@ -2,7 +2,6 @@ using GalteRia;
 using GalteRia.Entities;
 using GalteRia.Interfaces;
 using AlbeNia;
-using AlbeNia.Entities;
 using SynchronizationLogic.Interfaces;
 using SynchronizationLogic.Model;
 using System;

@@ -953,7 +953,7 @@ namespace SynchronizationLogic.Synchronization
                     var tmpLineDoc = MapToSageTable(IdProcesoIME, quoteLine, null);
                     if (tmpLineDoc != null)
                     {
-                        tmpLineDoc.TipoImportacionIME = (byte)TipoImportacionIME.Insercion;
+                        tmpLineDoc.TipoImportacionIME = (byte)Constants.SageIMEActions.Insert;
 
                         // Create the quote line in the TmpIME cache table
                         _contextSage.TmpIME_LineasDocumento.Add(tmpLineDoc);
@@ -1072,7 +1072,7 @@ namespace SynchronizationLogic.Synchronization
                         var tmpLineDoc = MapToSageTable(IdProcesoIME, quoteLine, existingQuote);
                         if (tmpLineDoc != null)
                         {
-                            tmpLineDoc.TipoImportacionIME = (byte)TipoImportacionIME.Modificacion;
+                            tmpLineDoc.TipoImportacionIME = (byte)Constants.SageIMEActions.Update;
 
                             //Add the quote line to the TmpIME cache table
                             _contextSage.TmpIME_LineasDocumento.Add(tmpLineDoc);

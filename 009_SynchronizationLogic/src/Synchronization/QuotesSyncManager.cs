@@ -12,6 +12,7 @@ using System.Data.Entity.Validation;
 using System.Linq;
 using Utils;
 using static GalteRia.Enums;
+using Z.EntityFramework.Extensions;
 
 namespace SynchronizationLogic.Synchronization
 {
@@ -80,6 +81,28 @@ namespace SynchronizationLogic.Synchronization
                 }
             }
             return result;
+        }
+
+        public override bool UpdateSageLastSynced<T>(T entity)
+        {
+            bool updated = false;
+            var quoteFM = entity as FM_Quotes;
+            if (quoteFM != null)
+            {
+                DateTime? dtSageMod = _contextSage.CabeceraOfertaCliente_Sync.AsNoTracking()
+                    .Where(row => row.CodigoEmpresa == quoteFM.CodigoEmpresa && row.sysGuidRegistro == quoteFM.SageId)
+                    .Select(row => row.sysFechaRegistro)
+                    .FirstOrDefault();
+                // Future-stamped log rows are ignored, as in GetLastChange.
+                if (dtSageMod > DateTime.MinValue && dtSageMod <= DateTime.Now)
+                {
+                    quoteFM.dtSageLastUpdate = dtSageMod;
+                }
+                quoteFM.Z_ReSync = false;
+                _contextFM.SaveChanges();
+                updated = true;
+            }
+            return updated;
         }
 
         public List<FM_Quotes> GetEntitiesPendingToChangesSync()

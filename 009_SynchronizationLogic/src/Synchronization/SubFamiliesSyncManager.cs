@@ -8,10 +8,8 @@ using GalteRia.Entities;
 using GalteRia.Extensions;
 using GalteRia.Interfaces;
 using AlbeNia;
-using AlbeNia.Sage200;
 using SynchronizationLogic.Interfaces;
 using SynchronizationLogic.Model;
-using SynchronizationLogic.SageEntitiesCache;
 using Utils;
 using Z.EntityFramework.Extensions;
 using static Utils.LogHelper;
@@ -73,6 +71,15 @@ namespace SynchronizationLogic.Synchronization
             return GetEntitiesPendingToSync(currentIndex, SysProcessId);
         }
         #endregion
+
+        /// <summary>
+        /// This entity is not synced back from the CRM (SYNC_FROM_PRIDEVIK is false), so no change
+        /// is applied to accounting.
+        /// </summary>
+        public override bool DoChangeSync(Guid IdProcesoIME, BaseEntity entity)
+        {
+            return false;
+        }
 
         #region PrepareDataToReverseSync
         /// <summary>

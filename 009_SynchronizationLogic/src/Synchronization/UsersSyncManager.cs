@@ -499,7 +499,7 @@ namespace SynchronizationLogic.Synchronization
                     _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
 
                     var newUser = MapToSageTable(IdProcesoIME, user, null);
-                    newUser.TipoImportacionIME = (byte)TipoImportacionIME.Sync_Add;
+                    newUser.TipoImportacionIME = (byte)Constants.SageIMEActions.Insert;
 
                     _contextSage.TmpIME_Comisionistas.Add(newUser);
 
@@ -554,7 +554,7 @@ namespace SynchronizationLogic.Synchronization
                         _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
 
                         var newUser = MapToSageTable(IdProcesoIME, user, existingUser);
-                        newUser.TipoImportacionIME = (byte)TipoImportacionIME.Sync_Modify;
+                        newUser.TipoImportacionIME = (byte)Constants.SageIMEActions.Update;
 
                         // Added to the context only; nothing in this method saves it, so the
                         // commit writes nothing and the row waits for a later SaveChanges on the
@@ -589,7 +589,7 @@ namespace SynchronizationLogic.Synchronization
                         _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
 
                         var newUser = MapToSageTable(IdProcesoIME, user, existingUser);
-                        newUser.TipoImportacionIME = (byte)TipoImportacionIME.Sync_Delete;
+                        newUser.TipoImportacionIME = (byte)Constants.SageIMEActions.Delete;
 
                         // Added but not saved here, as in UpdateUser.
                         _contextSage.TmpIME_Comisionistas.Add(newUser);
