@@ -56,7 +56,7 @@ namespace GalteRia
         /// Joins key parts with "~", e.g. {"1", "C001"} gives "1~C001"; a part that itself holds
         /// "~" makes the result ambiguous.
         /// </summary>
-        public string PKsToExtId(string[] values)
+        public string PKsToExtId(params string[] values)
         {
             return string.Join("~", values);
         }

@@ -8,6 +8,10 @@ namespace GalteRia
         NotSet = 0,
         Running = 1,
         Stopped = 2,
-        Paused = 3
+        Paused = 3,
+        /// <summary>
+        /// Set up and waiting for its first run.
+        /// </summary>
+        ReadyToSync = 4
     }
 }

@@ -10,5 +10,21 @@ namespace GalteRia
         SynchronizingFromSage = 2,
         PreparingFMData = 3,
         SynchronizingFromFM = 4,
+        // Names the sync managers give the same steps.
+        PrepareDataToSync = PreparingSageData,
+        FMToTmpIME = PreparingSageData,
+        PREPARE_DATA = PreparingSageData,
+        PrepareDataToPush = PreparingSageData,
+        PrepareData = PreparingSageData,
+        Preparing = PreparingSageData,
+        sincronizable = PreparingSageData,
+        MarkSageChanges = PreparingSageData,
+        FMapiChangesDownload = PreparingFMData,
+        SageChangesUpload = SynchronizingFromFM,
+        FMapiChangesUpload = SynchronizingFromSage,
+        /// <summary>
+        /// A new implementation waits for its FM server to be created before its first run.
+        /// </summary>
+        WaitingFmServerCreation = 5,
     }
 }
