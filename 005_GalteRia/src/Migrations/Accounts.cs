@@ -13,11 +13,9 @@ namespace GalteRia.Migrations
         /// </summary>
         public override void Up()
         {
-            // Non-nullable value column added to a table that may already hold rows. With no
-            // defaultValue given, EF6's SQL Server generator fills existing rows with the CLR
-            // default, so every existing account gets 0 here. The same applies to every other
-            // nullable: false column below. A short holds -32768 to 32767.
-            AddColumn("dbo.FM_Accounts", "Z_CodigoEmpresa", c => c.Short(nullable: false));
+            // Value columns are nullable, as in the entity, so existing accounts get NULL here and
+            // in every other value column below. A short holds -32768 to 32767.
+            AddColumn("dbo.FM_Accounts", "Z_CodigoEmpresa", c => c.Short());
             // String columns with no nullable argument are nullable nvarchar(255), so existing
             // rows get NULL. A value longer than 255 characters is rejected by the database when
             // saved, not cut to fit.
@@ -33,9 +31,8 @@ namespace GalteRia.Migrations
             AddColumn("dbo.FM_Accounts", "Z_CodigoExportacion", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_CondicionExportacion", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_CodigoDivisa", c => c.String(maxLength: 255));
-            // Like every short column here, existing rows get 0, so a stored 0 cannot show whether
-            // the ERP sent 0 or nothing was written yet.
-            AddColumn("dbo.FM_Accounts", "Z_CodigoCondiciones", c => c.Short(nullable: false));
+            // Like every short column here, existing rows get NULL, so a stored 0 is one the ERP sent.
+            AddColumn("dbo.FM_Accounts", "Z_CodigoCondiciones", c => c.Short());
             AddColumn("dbo.FM_Accounts", "Z_CodigoIdioma", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_RazonSocial", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_RazonSocial2", c => c.String(maxLength: 255));
@@ -50,10 +47,10 @@ namespace GalteRia.Migrations
             AddColumn("dbo.FM_Accounts", "Z_Nombre2", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_Nombre3", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_FormadePago", c => c.String(maxLength: 255));
-            // The three address shorts all start at 0 for existing accounts.
-            AddColumn("dbo.FM_Accounts", "Z_DomicilioEnvio", c => c.Short(nullable: false));
-            AddColumn("dbo.FM_Accounts", "Z_DomicilioFactura", c => c.Short(nullable: false));
-            AddColumn("dbo.FM_Accounts", "Z_DomicilioRecibo", c => c.Short(nullable: false));
+            // The three address shorts all start as NULL for existing accounts.
+            AddColumn("dbo.FM_Accounts", "Z_DomicilioEnvio", c => c.Short());
+            AddColumn("dbo.FM_Accounts", "Z_DomicilioFactura", c => c.Short());
+            AddColumn("dbo.FM_Accounts", "Z_DomicilioRecibo", c => c.Short());
             AddColumn("dbo.FM_Accounts", "Z_CodigoBanco", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_CodigoAgencia", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_DC", c => c.String(maxLength: 255));
@@ -63,37 +60,36 @@ namespace GalteRia.Migrations
             AddColumn("dbo.FM_Accounts", "Z_CodigoProyecto", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_CodigoSeccion", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_CodigoDepartamento", c => c.String(maxLength: 255));
-            // Both tariff shorts start at 0 for existing rows.
-            AddColumn("dbo.FM_Accounts", "Z_TarifaPrecio", c => c.Short(nullable: false));
-            AddColumn("dbo.FM_Accounts", "Z_TarifaDescuento", c => c.Short(nullable: false));
-            AddColumn("dbo.FM_Accounts", "Z_MantenerCambio", c => c.Short(nullable: false));
+            // Both tariff shorts start as NULL for existing rows.
+            AddColumn("dbo.FM_Accounts", "Z_TarifaPrecio", c => c.Short());
+            AddColumn("dbo.FM_Accounts", "Z_TarifaDescuento", c => c.Short());
+            AddColumn("dbo.FM_Accounts", "Z_MantenerCambio", c => c.Short());
             AddColumn("dbo.FM_Accounts", "Z_IndicadorIva", c => c.String(maxLength: 255));
             // Byte maps to tinyint, range 0 to 255. A negative value or anything above 255 has no
             // representation in this column.
-            AddColumn("dbo.FM_Accounts", "Z_GrupoIva", c => c.Byte(nullable: false));
+            AddColumn("dbo.FM_Accounts", "Z_GrupoIva", c => c.Byte());
             // decimal(18,2) keeps 16 digits before the point and 2 after, so the largest value is
             // 9999999999999999.99. A third decimal, as in 12.345, does not survive as written. The
             // other decimal columns share these limits.
-            AddColumn("dbo.FM_Accounts", "Z_Descuento", c => c.Decimal(nullable: false, precision: 18, scale: 2));
-            AddColumn("dbo.FM_Accounts", "Z_ProntoPago", c => c.Decimal(nullable: false, precision: 18, scale: 2));
-            AddColumn("dbo.FM_Accounts", "Z_Retencion", c => c.Decimal(nullable: false, precision: 18, scale: 2));
-            AddColumn("dbo.FM_Accounts", "Z_Financiacion", c => c.Decimal(nullable: false, precision: 18, scale: 2));
-            AddColumn("dbo.FM_Accounts", "Z_Rappel", c => c.Decimal(nullable: false, precision: 18, scale: 2));
-            // Int, non-null, so existing accounts get 0. A real code of 0 looks the same as an
-            // account the ERP never filled in.
-            AddColumn("dbo.FM_Accounts", "Z_CodigoJefeZona", c => c.Int(nullable: false));
-            AddColumn("dbo.FM_Accounts", "Z_Comision", c => c.Decimal(nullable: false, precision: 18, scale: 2));
-            AddColumn("dbo.FM_Accounts", "Z_Comision2", c => c.Decimal(nullable: false, precision: 18, scale: 2));
-            AddColumn("dbo.FM_Accounts", "Z_Comision3", c => c.Decimal(nullable: false, precision: 18, scale: 2));
-            AddColumn("dbo.FM_Accounts", "Z_Comision4", c => c.Decimal(nullable: false, precision: 18, scale: 2));
-            AddColumn("dbo.FM_Accounts", "Z_ComisionSobreZona", c => c.Decimal(nullable: false, precision: 18, scale: 2));
+            AddColumn("dbo.FM_Accounts", "Z_Descuento", c => c.Decimal(precision: 18, scale: 2));
+            AddColumn("dbo.FM_Accounts", "Z_ProntoPago", c => c.Decimal(precision: 18, scale: 2));
+            AddColumn("dbo.FM_Accounts", "Z_Retencion", c => c.Decimal(precision: 18, scale: 2));
+            AddColumn("dbo.FM_Accounts", "Z_Financiacion", c => c.Decimal(precision: 18, scale: 2));
+            AddColumn("dbo.FM_Accounts", "Z_Rappel", c => c.Decimal(precision: 18, scale: 2));
+            // Int, nullable, so existing accounts get NULL until the ERP fills the code in.
+            AddColumn("dbo.FM_Accounts", "Z_CodigoJefeZona", c => c.Int());
+            AddColumn("dbo.FM_Accounts", "Z_Comision", c => c.Decimal(precision: 18, scale: 2));
+            AddColumn("dbo.FM_Accounts", "Z_Comision2", c => c.Decimal(precision: 18, scale: 2));
+            AddColumn("dbo.FM_Accounts", "Z_Comision3", c => c.Decimal(precision: 18, scale: 2));
+            AddColumn("dbo.FM_Accounts", "Z_Comision4", c => c.Decimal(precision: 18, scale: 2));
+            AddColumn("dbo.FM_Accounts", "Z_ComisionSobreZona", c => c.Decimal(precision: 18, scale: 2));
             AddColumn("dbo.FM_Accounts", "Z_CodigoRuta", c => c.String(maxLength: 255));
-            AddColumn("dbo.FM_Accounts", "Z_CodigoZona", c => c.Int(nullable: false));
-            AddColumn("dbo.FM_Accounts", "Z_CodigoTransportista", c => c.Int(nullable: false));
+            AddColumn("dbo.FM_Accounts", "Z_CodigoZona", c => c.Int());
+            AddColumn("dbo.FM_Accounts", "Z_CodigoTransportista", c => c.Int());
             AddColumn("dbo.FM_Accounts", "Z_TipoPortes", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_ObservacionesCliente", c => c.String(maxLength: 255));
-            // tinyint like Z_GrupoIva, range 0 to 255, existing rows 0.
-            AddColumn("dbo.FM_Accounts", "Z_PeriodicidadFacturas", c => c.Byte(nullable: false));
+            // tinyint like Z_GrupoIva, range 0 to 255, existing rows NULL.
+            AddColumn("dbo.FM_Accounts", "Z_PeriodicidadFacturas", c => c.Byte());
             AddColumn("dbo.FM_Accounts", "Z_SerieOferta", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_SeriePedido", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_SerieAlbaran", c => c.String(maxLength: 255));
@@ -110,10 +106,9 @@ namespace GalteRia.Migrations
             AddColumn("dbo.FM_Accounts", "Z_Provincia", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_Nacion", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_EMail2", c => c.String(maxLength: 255));
-            AddColumn("dbo.FM_Accounts", "Z_ComercialAsignadoLc", c => c.Int(nullable: false));
+            AddColumn("dbo.FM_Accounts", "Z_ComercialAsignadoLc", c => c.Int());
             AddColumn("dbo.FM_Accounts", "Z_CodigoTipoClienteLc", c => c.String(maxLength: 255));
-            // Nullable like the other DateTime columns; only the value columns get a filled-in
-            // default.
+            // Nullable like the other DateTime and value columns.
             AddColumn("dbo.FM_Accounts", "Z_FechaUltimaAccionLc", c => c.DateTime());
             AddColumn("dbo.FM_Accounts", "Z_PersonaClienteLc", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_CodigoActividadLc", c => c.String(maxLength: 255));
@@ -130,26 +125,25 @@ namespace GalteRia.Migrations
             AddColumn("dbo.FM_Accounts", "Z_CodigoColectivoClienteLc", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_CodigoTipoPrimerContactoLc", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_FechaProximaAccionLc", c => c.DateTime());
-            // For existing rows, this consent flag starts at 0 while its date column stays NULL.
-            // The same applies to the exclusion flag and date below. Readers must expect a 0 flag
-            // with no date.
-            AddColumn("dbo.FM_Accounts", "Z_AutorizacionLOPDLc", c => c.Short(nullable: false));
+            // For existing rows, this consent flag and its date column both start NULL. The same
+            // applies to the exclusion flag and date below.
+            AddColumn("dbo.FM_Accounts", "Z_AutorizacionLOPDLc", c => c.Short());
             AddColumn("dbo.FM_Accounts", "Z_FechaAutorizacionLOPDLc", c => c.DateTime());
-            AddColumn("dbo.FM_Accounts", "Z_ExcluirPorLOPDLc", c => c.Short(nullable: false));
+            AddColumn("dbo.FM_Accounts", "Z_ExcluirPorLOPDLc", c => c.Short());
             AddColumn("dbo.FM_Accounts", "Z_FechaExcluirPorLOPDLc", c => c.DateTime());
             // Same decimal(18,2) limits as the commission and discount columns.
-            AddColumn("dbo.FM_Accounts", "Z_RiesgoMaximo", c => c.Decimal(nullable: false, precision: 18, scale: 2));
+            AddColumn("dbo.FM_Accounts", "Z_RiesgoMaximo", c => c.Decimal(precision: 18, scale: 2));
             AddColumn("dbo.FM_Accounts", "Z_ReferenciadelProveedor", c => c.String(maxLength: 255));
-            // Short flag, existing rows 0, while the e-mail column that goes with it starts NULL.
-            AddColumn("dbo.FM_Accounts", "Z_EnvioEFactura", c => c.Short(nullable: false));
+            // Short flag; for existing rows it starts NULL, like the e-mail column that goes with it.
+            AddColumn("dbo.FM_Accounts", "Z_EnvioEFactura", c => c.Short());
             AddColumn("dbo.FM_Accounts", "Z_EmailEnvioEFactura", c => c.String(maxLength: 255));
-            AddColumn("dbo.FM_Accounts", "Z_SabadosFestivos", c => c.Short(nullable: false));
-            AddColumn("dbo.FM_Accounts", "Z_DomingosFestivos", c => c.Short(nullable: false));
-            AddColumn("dbo.FM_Accounts", "Z_CodigoEmpleado", c => c.Int(nullable: false));
+            AddColumn("dbo.FM_Accounts", "Z_SabadosFestivos", c => c.Short());
+            AddColumn("dbo.FM_Accounts", "Z_DomingosFestivos", c => c.Short());
+            AddColumn("dbo.FM_Accounts", "Z_CodigoEmpleado", c => c.Int());
             // The column name is used exactly as written, including case and the underscore. The
             // mapping has to spell it the same way.
             AddColumn("dbo.FM_Accounts", "Z_Idcliente_sage200", c => c.String(maxLength: 255));
-            AddColumn("dbo.FM_Accounts", "Z_PublicarGCRM", c => c.Short(nullable: false));
+            AddColumn("dbo.FM_Accounts", "Z_PublicarGCRM", c => c.Short());
             AddColumn("dbo.FM_Accounts", "Z_ReferenciaMandato", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_Social2", c => c.String(maxLength: 255));
             AddColumn("dbo.FM_Accounts", "Z_Social3", c => c.String(maxLength: 255));
@@ -169,7 +163,7 @@ namespace GalteRia.Migrations
         
         /// <summary>
         /// Reverses Up by dropping every added column. All data in these columns is lost. Running
-        /// Up again recreates them empty: NULL for strings and dates, 0 for the value columns. No
+        /// Up again recreates them empty: NULL in every column. No
         /// index or constraint is created between these columns in Up, so the drop order has no
         /// effect. Exact reverse order keeps the two lists easy to check against each other.
         /// </summary>

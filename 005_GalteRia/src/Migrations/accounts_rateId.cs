@@ -27,7 +27,7 @@ namespace GalteRia.Migrations
 
         public override void Up()
         {
-            AddColumn("dbo.FM_Accounts", "RateId", c => c.Int(nullable: false));
+            AddColumn("dbo.FM_Accounts", "RateId", c => c.Int());
         }
         
         public override void Down()

@@ -32,15 +32,14 @@ namespace GalteRia.Migrations
                 "dbo.FM_CustomMapping",
                 c => new
                     {
-                        Source = c.Short(nullable: false),
-                        CodigoEmpresa = c.String(nullable: false, maxLength: 128),
+                        CodigoEmpresa = c.Short(nullable: false),
                         SourceEntity = c.String(nullable: false, maxLength: 128),
                         SourceProperty = c.String(nullable: false, maxLength: 128),
                         DestinationEntity = c.String(nullable: false, maxLength: 128),
                         DestinationProperty = c.String(nullable: false, maxLength: 128),
-                        IdRegisterSuperior = c.Int(nullable: false),
-                        AddedDate = c.DateTime(nullable: false),
-                        ModifiedDate = c.DateTime(nullable: false),
+                        TruncateValue = c.Int(nullable: false),
+                        Created = c.DateTime(nullable: false),
+                        Modified = c.DateTime(nullable: false),
                     })
                 .PrimaryKey(t => new { t.CodigoEmpresa, t.SourceEntity, t.SourceProperty, t.DestinationEntity, t.DestinationProperty })
                 .Index(t => t.CodigoEmpresa)

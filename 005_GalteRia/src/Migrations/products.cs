@@ -5,7 +5,7 @@ using System.Data.Entity.Migrations.Model;
 
 namespace GalteRia.Migrations
 {
-    public class products : DbMigration
+    public partial class products : DbMigration
     {
         public override void Up()
         {

@@ -15,9 +15,9 @@ namespace GalteRia.Migrations
                     {
                         CodigoEmpresa = c.Short(nullable: false),
                         SettingKey = c.Int(nullable: false),
-                        StringValue = c.String(),
-                        DateCreated = c.DateTime(nullable: false),
-                        DateUpdated = c.DateTime(nullable: false),
+                        SettingValue = c.String(),
+                        Created = c.DateTime(nullable: false),
+                        Modified = c.DateTime(nullable: false),
                     })
                 .PrimaryKey(t => new { t.CodigoEmpresa, t.SettingKey });
             
