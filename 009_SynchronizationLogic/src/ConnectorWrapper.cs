@@ -1,7 +1,7 @@
-using Microsoft.Build.Evaluation;
 using System;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using System.Collections.Generic;
 using SynchronizationLogic.Model;
 using SynchronizationLogic.Interfaces;
@@ -48,25 +48,15 @@ namespace SynchronizationLogic
         {
             try
             {
-                string projectFilePath = Directory.GetCurrentDirectory() + "\\version.targets";
-                // Reuses a project already loaded in the global collection, since loading the same
-                // file twice into one collection can fail.
-                var project = ProjectCollection.GlobalProjectCollection.GetLoadedProjects(projectFilePath).FirstOrDefault();
+                string projectFilePath = Path.Combine(Directory.GetCurrentDirectory(), "version.targets");
 
                 // A missing file yields an empty string rather than an error.
                 if (File.Exists(projectFilePath))
                 {
-                    if (project == null)
-                    {
-                        project = new Project(projectFilePath);
-                        // GetProperty returns null when the file has no "Version" property;
-                        // reading EvaluatedValue then throws and the catch below returns an empty
-                        // string.
-                        if (project != null) return project.GetProperty("Version").EvaluatedValue;
-                        else return string.Empty;
-                    }
-
-                    return project.GetProperty("Version").EvaluatedValue;
+                    // The property is read as plain XML, as MSBuild's evaluation cannot run under
+                    // Mono. A file with no "Version" property makes First throw, and the catch
+                    // below returns an empty string.
+                    return XDocument.Load(projectFilePath).Descendants().First(e => e.Name.LocalName == "Version").Value;
                 }
 
                 return string.Empty;

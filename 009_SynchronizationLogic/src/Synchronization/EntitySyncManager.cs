@@ -104,7 +104,8 @@ namespace SynchronizationLogic.Synchronization
 
             // The server time zone is fixed here, and the static Connector.serverTimeZone is set
             // too, so every manager built shares the same zone.
-            this.serverTimeZoneInfo = TimeZoneInfo.FindSystemTimeZoneById("W. Europe Standard Time");
+            // Unix systems (Mono) know this zone only by its IANA id, Europe/Berlin.
+            this.serverTimeZoneInfo = TimeZoneInfo.FindSystemTimeZoneById(Environment.OSVersion.Platform == PlatformID.Unix ? "Europe/Berlin" : "W. Europe Standard Time");
             Connector.serverTimeZone = this.serverTimeZoneInfo;
         }
         #endregion
