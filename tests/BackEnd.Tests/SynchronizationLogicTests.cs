@@ -1,0 +1,113 @@
+using System;
+using System.IO;
+using System.Linq;
+using GalteRia;
+using SynchronizationLogic;
+using SynchronizationLogic.Model;
+using SynchronizationLogic.Synchronization;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    [CollectionDefinition("SynchronizationLogic, current directory", DisableParallelization = true)]
+    public class CurrentDirectoryCollection { }
+
+    [Collection("SynchronizationLogic, current directory")]
+    public class SynchronizationLogicTests
+    {
+        /// <summary>
+        /// The licence check stays in force: the placeholder licence is refused, so the set-up
+        /// throws the library's details text, as 008's start-up expects.
+        /// </summary>
+        [Fact]
+        public void LicenceSetupRefusesThePlaceholderLicence()
+        {
+            var ex = Assert.Throws<Exception>(() => ZExtensionsLicense.SetupZExtensionsLicense());
+            Assert.Contains("LICENSE_NAME_PLACEHOLDER", ex.Message);
+        }
+
+        /// <summary>
+        /// The managers are built without touching the databases (008's ConnectorForm passes no
+        /// contexts), every entity appears once, the entities others refer to come first and each
+        /// header comes before its lines; the server time zone resolves under Mono too.
+        /// </summary>
+        [Fact]
+        public void ListSyncManagerOrdersEveryEntityHeadersBeforeLines()
+        {
+            var names = new ListSyncManager(null, null, 1, new ConnectorWrapper("token"), null).GetEntities();
+            var order = names.Select(m => m.ENTITY_NAME).ToList();
+
+            Assert.Equal(14, order.Distinct().Count());
+            Assert.True(order.IndexOf("Users") < order.IndexOf("Accounts"));
+            Assert.True(order.IndexOf("Products") < order.IndexOf("QuotesLines"));
+            Assert.True(order.IndexOf("Accounts") < order.IndexOf("Quote"));
+            Assert.True(order.IndexOf("Quote") < order.IndexOf("QuotesLines"));
+            Assert.True(order.IndexOf("DeliveryNotes") < order.IndexOf("DeliveryNotesLines"));
+            Assert.True(order.IndexOf("InvoiceHeaders") < order.IndexOf("InvoiceLines"));
+            Assert.Equal(TimeSpan.FromHours(1), names[0].serverTimeZoneInfo.BaseUtcOffset);
+        }
+
+        /// <summary>
+        /// A CRM change is linked to its Sage keys only when its ExtId has the entity's number of
+        /// '~' parts (5 for a quote); any other ExtId gives no keys.
+        /// </summary>
+        [Fact]
+        public void ReverseSyncKeysComeFromAnExtIdWithTheEntitysPartCount()
+        {
+            var quotes = new QuotesSyncManager(null, null, 1, null, null);
+
+            Assert.Equal(new[] { "1", "2024", "A", "15", "3" }, quotes.GetKeysForSync(new Quotes { ExtId = "1~2024~A~15~3" }));
+            Assert.Null(quotes.GetKeysForSync(new Quotes { ExtId = "1~2024~A" }));
+            Assert.Null(quotes.GetKeysForSync(new Quotes { ExtId = null }));
+            Assert.False(quotes.DoUpdateSync(new Quotes { ExtId = "1~2024" }));
+        }
+
+        /// <summary>
+        /// Which staged rows are new, changed or deleted for the CRM: no CRM Id means create; an Id
+        /// without a deletion date means update; delete needs both the flag and the date.
+        /// </summary>
+        [Fact]
+        public void StagedRowsAreSortedIntoCreateUpdateAndDelete()
+        {
+            var manager = new AccountsSyncManager(null, null, 1, null, null);
+            var created = new FM_Accounts { Id = null };
+            var changed = new FM_Accounts { Id = 7 };
+            var deleted = new FM_Accounts { Id = 7, deleted = true, dateDeleted = DateTime.Now };
+            var dateOnly = new FM_Accounts { Id = 7, deleted = false, dateDeleted = DateTime.Now };
+
+            Assert.True(manager.CreateMode(created));
+            Assert.False(manager.UpdateMode(created));
+            Assert.True(manager.UpdateMode(changed));
+            Assert.False(manager.DeleteMode(changed));
+            Assert.True(manager.DeleteMode(deleted));
+            Assert.False(manager.UpdateMode(deleted));
+            Assert.False(manager.CreateMode(dateOnly) || manager.UpdateMode(dateOnly) || manager.DeleteMode(dateOnly));
+        }
+
+        /// <summary>
+        /// The connector stamps its version from the Version property of ./version.targets, and
+        /// gives an empty version when the file is missing.
+        /// </summary>
+        [Fact]
+        public void ConnectorVersionComesFromVersionTargetsInTheCurrentDirectory()
+        {
+            string previous = Directory.GetCurrentDirectory();
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(dir);
+            try
+            {
+                Directory.SetCurrentDirectory(dir);
+                Assert.Equal(string.Empty, new ConnectorWrapper("token")._connectorVersion);
+
+                File.WriteAllText(Path.Combine(dir, "version.targets"),
+                    "<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\"><PropertyGroup><Version>2.3.4</Version></PropertyGroup></Project>");
+                Assert.Equal("2.3.4", new ConnectorWrapper("token")._connectorVersion);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(previous);
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
