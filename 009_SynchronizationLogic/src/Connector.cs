@@ -517,12 +517,12 @@ namespace SynchronizationLogic
         {
             var where = string.Format("/currencies?where=deleted=0");
 
-            // The 400 passed here is the limit argument. A body that deserializes to null makes
-            // ToList throw before the null check below is reached.
+            // The 400 passed here is the limit argument. A body that deserializes to null gives
+            // null.
             var result = NetworkManager.RequestToServer(token, "https://api.pridevik.com/api/v4" + where, string.Empty, "GET", true, 400);
             if (!string.IsNullOrWhiteSpace(result))
             {
-                var response = JsonConvert.DeserializeObject<List<Currency>>(result).ToList();
+                var response = JsonConvert.DeserializeObject<List<Currency>>(result)?.ToList();
                 if (response is not null) return response;
                 return null;
             }
