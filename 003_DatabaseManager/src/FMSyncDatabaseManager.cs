@@ -8,7 +8,7 @@ namespace DatabaseManager
     {
         public static void MigrateDatabaseToLatestVersion()
         {
-            Configuration configuration = new GalteRia.Migrations.Configuration();
+            Configuration configuration = new GalteRia.Migrations.Configuration(true);
             // Lets automatic migrations drop columns or tables; without this, an update that would
             // lose data throws instead of applying.
             configuration.AutomaticMigrationDataLossAllowed = true;
