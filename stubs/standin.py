@@ -5,6 +5,8 @@ Requests are dispatched on the Host header: the update server (update_host.py) a
 the CRM web API (crm_host.py). Run stubs/setup-hosts.sh first. Options:
   --update-version V   the version that version.json announces (default 9.9.9.9)
   --port P             listen port (default 443)
+  --api-keys PUB:PRIV[,PUB:PRIV...]  key pairs the CRM logins accept (default test-public:test-private,
+                       or the environment variable CRM_API_KEYS)
 """
 import argparse
 import json
@@ -51,8 +53,11 @@ def main():
     parser = argparse.ArgumentParser()
     parser.add_argument("--update-version", default="9.9.9.9")
     parser.add_argument("--port", type=int, default=443)
+    parser.add_argument("--api-keys", default=os.environ.get("CRM_API_KEYS", "test-public:test-private"))
     args = parser.parse_args()
     update_host.VERSION = args.update_version
+    if crm_host is not None:
+        crm_host.API_KEYS = {tuple(pair.split(":", 1)) for pair in args.api_keys.split(",") if ":" in pair}
     server = ThreadingHTTPServer(("127.0.0.1", args.port), Handler)
     context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
     context.minimum_version = ssl.TLSVersion.TLSv1_2
