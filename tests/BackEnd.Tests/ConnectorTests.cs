@@ -90,7 +90,8 @@ namespace BackEnd.Tests
             var added = connector.CreateEntity("accounts", new { extId = tag + "-c", name = "new" });
 
             long unix = UtilsHelper.FormatToUnixTimeStampWithServerTimeFix(since, TimeZoneInfo.Local);
-            var changes = connector.GetAllChanges<Accounts>($"/accounts/sync?lastSyncTime={unix}&offset=0&count=400");
+            var changes = connector.GetAllChanges<Accounts>($"/accounts/sync?lastSyncTime={unix}&offset=0&count=400")
+                .Where(c => c.ExtId.StartsWith(tag)).ToList();
 
             Assert.Equal(new[] { added.Id, ids[tag + "-a"], ids[tag + "-b"] }, changes.Select(c => c.Id));
             Assert.Equal("renamed", changes[1].Name);
