@@ -160,7 +160,7 @@ namespace FMSage200Sync
                             if (!entity.HAS_CHILDS)
                             {
                                 LogStep(codigoEmpresa, entity.ENTITY_NAME, "import into Sage");
-                                var result = sageConnector.ImportarIem(codigoEmpresa, idProcesoIME.ToString(), ModuloSage.Ventas);
+                                var result = sageConnector.ImportarIem(codigoEmpresa, idProcesoIME.ToString(), ModuloSage.Gestion);
                                 logger.LogMessage(LogHelper.MessageType.Info, $"ImportarIem '{idProcesoIME}' result: '{result}'");
                                 if (!string.IsNullOrEmpty(entity.PARENT_ENTITY))
                                     entity.GetSageKeysImported(entity.PARENT_ENTITY, idProcesoIME);

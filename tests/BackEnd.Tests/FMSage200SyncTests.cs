@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.IO.Pipes;
+using System.Net;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using FMSage200Sync;
+using Utils;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// Runs the sync service in-process. SQL Server is absent, so its passes and its status
+    /// answer end in logged errors.
+    /// </summary>
+    public class FMSage200SyncTests
+    {
+        class TestService : FMSage200SyncService
+        {
+            public void StartInProcess() => OnStart(new string[0]);
+            public void StopInProcess() => OnStop();
+        }
+
+        [Fact]
+        public async Task RunningServiceLogsItsPipeLinesAndAnswersOnItsStatusAddress()
+        {
+            string line = $"Test message send at {DateTime.Now.Ticks}";
+            var service = new TestService();
+            service.StartInProcess();
+            try
+            {
+                using (var client = new NamedPipeClientStream(".", "FMSage200SyncServicePipe", PipeDirection.InOut))
+                {
+                    client.Connect(5000);
+                    var writer = new StreamWriter(client);
+                    writer.WriteLine(line);
+                    writer.Flush();
+                }
+
+                using (var http = new HttpClient())
+                {
+                    var response = await http.GetAsync("http://localhost:9866/sendstatus");
+                    Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
+                    Assert.StartsWith("SendSyncStatus Error: ", await response.Content.ReadAsStringAsync());
+                }
+            }
+            finally
+            {
+                service.StopInProcess();
+            }
+
+            string logFile = Path.Combine(LogHelper.Pathlog(), $"{LogHelper.LogName()}_{DateTime.Now:yyyyMMdd}.{LogHelper.LogExtension()}");
+            string log = "";
+            for (int i = 0; i < 50 && !(log.Contains("Pipe message: " + line) && log.Contains("Sync pass error")); i++)
+            {
+                Thread.Sleep(100);
+                using (var reader = new StreamReader(new FileStream(logFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                    log = reader.ReadToEnd();
+            }
+            Assert.Contains("Pipe message: " + line, log);
+            Assert.Contains("Sync pass error", log);
+        }
+    }
+}
