@@ -90,11 +90,13 @@ namespace FMSage200Sync
             logger.LogMessage(LogHelper.MessageType.Info, "Sync pass started");
             try
             {
-                ZExtensionsLicense.SetupZExtensionsLicense();
                 var sageConfiguration = DatabaseConfigurationProvider.GetConfigurationSage(false);
                 var sageFactory = new AlbeNiaContextFactory(sageConfiguration, false);
                 var fmFactory = new GalteRiaContextFactory(DatabaseConfigurationProvider.GetConfigurationFM(false), false);
-                foreach (var implementation in GetImplementations(fmFactory))
+                var implementations = GetImplementations(fmFactory);
+                // The bulk library's licence is checked before any sync work, as at VALLARO's start.
+                ZExtensionsLicense.SetupZExtensionsLicense();
+                foreach (var implementation in implementations)
                 {
                     if (stopping) break;
                     SyncImplementation(implementation, sageConfiguration, sageFactory, fmFactory);
