@@ -90,11 +90,13 @@ namespace FMSage200Sync
             logger.LogMessage(LogHelper.MessageType.Info, "Sync pass started");
             try
             {
-                ZExtensionsLicense.SetupZExtensionsLicense();
                 var sageConfiguration = DatabaseConfigurationProvider.GetConfigurationSage(false);
                 var sageFactory = new AlbeNiaContextFactory(sageConfiguration, false);
                 var fmFactory = new GalteRiaContextFactory(DatabaseConfigurationProvider.GetConfigurationFM(false), false);
-                foreach (var implementation in GetImplementations(fmFactory))
+                var implementations = GetImplementations(fmFactory);
+                // The bulk library's licence is checked before any sync work, as at VALLARO's start.
+                ZExtensionsLicense.SetupZExtensionsLicense();
+                foreach (var implementation in implementations)
                 {
                     if (stopping) break;
                     SyncImplementation(implementation, sageConfiguration, sageFactory, fmFactory);
@@ -160,7 +162,7 @@ namespace FMSage200Sync
                             if (!entity.HAS_CHILDS)
                             {
                                 LogStep(codigoEmpresa, entity.ENTITY_NAME, "import into Sage");
-                                var result = sageConnector.ImportarIem(codigoEmpresa, idProcesoIME.ToString(), ModuloSage.Ventas);
+                                var result = sageConnector.ImportarIem(codigoEmpresa, idProcesoIME.ToString(), ModuloSage.Gestion);
                                 logger.LogMessage(LogHelper.MessageType.Info, $"ImportarIem '{idProcesoIME}' result: '{result}'");
                                 if (!string.IsNullOrEmpty(entity.PARENT_ENTITY))
                                     entity.GetSageKeysImported(entity.PARENT_ENTITY, idProcesoIME);
