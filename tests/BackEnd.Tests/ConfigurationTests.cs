@@ -4,6 +4,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
+    [Collection("Configuration files")]
     public class ConfigurationTests
     {
         [Fact]

@@ -10,16 +10,14 @@ using VALLARO;
 using VALLARO.Forms;
 using Xunit;
 
-// The program's forms and the tests of other parts write the same configuration files beside the
-// program, and Windows Forms keeps one message queue: the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace BackEnd.Tests
 {
     /// <summary>
     /// 008_VALLARO's windows, created as Program and the main window create them, behind the
-    /// licence check. Run under xvfb-run.
+    /// licence check. Run under xvfb-run. The forms write the configuration files beside the
+    /// program, as ConfigurationTests does, so the two never run at the same time.
     /// </summary>
+    [Collection("Configuration files")]
     public class VALLAROTests
     {
         private static T Find<T>(Control form, string name) where T : Control
