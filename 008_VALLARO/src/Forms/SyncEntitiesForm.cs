@@ -23,6 +23,7 @@ namespace VALLARO.Forms
         List<EntitySyncManager> entitySyncManagerList;
         IConnector connector;
         BulkSyncManager bulkSyncManager;
+        Guid batchId;
         short codigoEmpresa;
         ILogHelper logger;
 
@@ -93,9 +94,7 @@ namespace VALLARO.Forms
                 EntitySyncManager selectedEntity = EntitiesComboBox.SelectedItem as EntitySyncManager;
                 if (selectedEntity != null)
                 {
-                    // Each click gets its own batch id, so Start Sync never reuses the id made by
-                    // Prepare Sync.
-                    var batchId = Guid.NewGuid();
+                    // Sends the rows the last Prepare Sync marked with its batch id.
                     bulkSyncManager.SyncToPrideVik(selectedEntity, batchId);
                     var sb = new StringBuilder();
                     // The counters are read from the manager after the call returns.
@@ -118,7 +117,7 @@ namespace VALLARO.Forms
                 EntitySyncManager selectedEntity = EntitiesComboBox.SelectedItem as EntitySyncManager;
                 if (selectedEntity != null)
                 {
-                    var batchId = Guid.NewGuid();
+                    batchId = Guid.NewGuid();
                     var syncResult = bulkSyncManager.PrepareSyncEntity(batchId, selectedEntity);
                     var sb = new StringBuilder();
                     sb.AppendLine($"BulkSyncManager.PrepareSyncEntity '{batchId.ToString()}' result: {syncResult}");
