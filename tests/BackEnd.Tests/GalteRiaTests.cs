@@ -15,12 +15,20 @@ using GalteRia;
 using GalteRia.Migrations;
 using Xunit;
 
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute { }
+}
+
 namespace BackEnd.Tests
 {
     public class GalteRiaTests
     {
         // No SQL Server here: EF asks the server for its version unless a resolver answers first.
-        static GalteRiaTests()
+        // Set when the test assembly loads, before any test can load EF's configuration.
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void FixManifestToken()
         {
             DbConfiguration.Loaded += (sender, e) =>
                 e.ReplaceService<IManifestTokenResolver>((resolver, key) => new FixedManifestToken());
