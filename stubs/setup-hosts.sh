@@ -10,9 +10,9 @@ hosts=(downloads.updates.example api.pridevik.com apipre.pridevik.com external.p
 mkdir -p "$here/.cert"
 if [ ! -f "$here/.cert/standin.pem" ]; then
   san=$(printf 'DNS:%s,' "${hosts[@]}"); san="${san%,},IP:127.0.0.1"
-  # The name carries the checkout's path, so that certificates of several checkouts do not collide in
-  # Mono's store (one certificate per subject name).
-  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=backend-standin-$(echo "$here" | sha1sum | cut -c1-8)" \
+  # Each certificate gets a name of its own, so that certificates made before (by other checkouts, or
+  # an earlier one in this folder) do not collide in Mono's store (one certificate per subject name).
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=backend-standin-$(openssl rand -hex 6)" \
     -addext "subjectAltName=$san" -addext "basicConstraints=critical,CA:TRUE" \
     -keyout "$here/.cert/standin.key" -out "$here/.cert/standin.pem" 2>/dev/null
 fi
