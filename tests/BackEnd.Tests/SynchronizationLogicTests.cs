@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using GalteRia;
 using SynchronizationLogic;
 using SynchronizationLogic.Model;
 using SynchronizationLogic.Synchronization;
+using Utils;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -82,6 +84,33 @@ namespace BackEnd.Tests
             Assert.True(manager.DeleteMode(deleted));
             Assert.False(manager.UpdateMode(deleted));
             Assert.False(manager.CreateMode(dateOnly) || manager.UpdateMode(dateOnly) || manager.DeleteMode(dateOnly));
+        }
+
+        /// <summary>
+        /// Syncing the Users entity to the CRM (the stand-in, as in ConnectorTests) creates each
+        /// pending user there and writes its CRM Id back. Only the staged rows' read is replaced:
+        /// no SQL Server here, and the sync context has no change to save.
+        /// </summary>
+        [Fact]
+        public void SyncingUsersCreatesThePendingUsersInTheCrm()
+        {
+            var keys = (Environment.GetEnvironmentVariable("CRM_API_KEYS") ?? "test-public:test-private").Split(',')[0].Split(':');
+            var connector = new ConnectorWrapper(keys[0], keys[1]);
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 12);
+            var user = new FM_Users { SageId = Guid.NewGuid(), Name = "Ana", Email = tag + "@example.com" };
+            var users = new StagedUsers(new GalteRiaContext("Data Source=localhost;Connect Timeout=1"), connector, user);
+
+            Assert.True(new BulkSyncManager(connector, new LoggerWrapper()).SyncToPrideVik(users, Guid.NewGuid()));
+            Assert.NotNull(user.Id);
+            Assert.Equal(user.Id, connector.GetUserByEmail(user.Email));
+        }
+
+        private class StagedUsers : UsersSyncManager
+        {
+            private readonly FM_Users user;
+            public StagedUsers(GalteRiaContext contextFM, IConnector connector, FM_Users user)
+                : base(null, contextFM, 1, connector, new LoggerWrapper()) { this.user = user; }
+            public override object GetEntitiesPendingToSyncBase(int currentIndex, Guid SysProcessId) => new List<FM_Users> { user };
         }
 
         /// <summary>

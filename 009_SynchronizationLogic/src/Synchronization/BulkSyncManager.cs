@@ -125,7 +125,9 @@ namespace SynchronizationLogic.Synchronization
                 OnEntityMessage($"Preparing Sage '{entity.SAGE_ENTITY_NAME}' to FM '{entity.PRIDEVIK_ENTITY_TYPE}'...");
 
                 DateTime lastSyncronizationProcess = entity.GetLastSyncProcess();
+                DateTime lastChange = entity.GetLastChange();
                 totalSyncedPerEntityType = entity.PrepareDataToSync(lastSyncronizationProcess, IdProcesoIME);
+                entity.SaveLastSyncProcess(lastChange, isReverse: false);
                 OnEntityMessage($"{totalSyncedPerEntityType} entities '{entity.SAGE_ENTITY_NAME}' ready to sync");
 
                 return true;
@@ -610,7 +612,19 @@ namespace SynchronizationLogic.Synchronization
                                                                         }
                                                                         else
                                                                         {
-                                                                            throw new NotSupportedException($"Entity type not supported: {entitySync.ENTITY_NAME}");
+                                                                            var entitiesPendingToSyncUsers = entitiesPendingToSync as List<FM_Users>;
+                                                                            if (entitiesPendingToSyncUsers != null)
+                                                                            {
+                                                                                // CreateFMUsers sends every pending user at once, and the users it leaves
+                                                                                // pending would come back on every page, so the loop ends here.
+                                                                                CreateFMUsers(entitySync);
+                                                                                entitySync.ClearFMContext();
+                                                                                break;
+                                                                            }
+                                                                            else
+                                                                            {
+                                                                                throw new NotSupportedException($"Entity type not supported: {entitySync.ENTITY_NAME}");
+                                                                            }
                                                                         }
                                                                     }
                                                                 }

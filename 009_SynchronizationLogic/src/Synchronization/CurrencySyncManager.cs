@@ -313,7 +313,11 @@ namespace SynchronizationLogic.Synchronization
 
         public override void BatchRetrieveEntityByExtId(List<string> allExtIds)
         {
-            throw new NotImplementedException();
+            // Currencies are not kept per company, so the cache holds every non-deleted row with
+            // one of the ExtIds.
+            batchExtIdCache = _contextFM.FM_Currencies.AsNoTracking()
+                .Where(row => allExtIds.Contains(row.ExtId) && row.deleted != true)
+                .ToDictionary(p => p.ExtId, p => p);
         }
 
         /// <summary>
