@@ -383,6 +383,8 @@ def _handle(host, method, path, headers, body):
         if method == "POST" and route == "/log/version":
             return _json(200, _result(_create("versions", data), "version logged"))
         if method == "POST" and route == "/log/vendor_status":
+            if not isinstance(data, list):
+                return _json(400, {"code": "400", "error": "a JSON array of entries is expected"})
             links = []
             for status in data:
                 rec = _create("vendorStatus", status)

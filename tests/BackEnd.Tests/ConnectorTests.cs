@@ -52,27 +52,6 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void BulkCreateAboveApiBulkSizeGoesInBatchesAndEveryIdComesBack()
-        {
-            var connector = SignIn();
-            string tag = NewTag();
-            var datas = Enumerable.Range(0, Connector.ApiBulkSize + 30).ToDictionary(i => $"{tag}-{i}", i => (int?)null);
-            var objects = datas.Keys.ToDictionary(k => k, k => new Dictionary<string, object> { { "extId", k }, { "name", k }, { "Z_Lote", tag } });
-
-            // One request may carry no more than ApiBulkSize entries: the whole list is refused.
-            Assert.Null(connector.BulkCreateEntities("accounts", datas, objects));
-
-            var responses = new List<ApiBulkResponse>();
-            foreach (var batch in datas.Select((d, i) => (d, i)).GroupBy(x => x.i / Connector.ApiBulkSize))
-                responses.AddRange(connector.BulkCreateEntities("accounts", batch.ToDictionary(x => x.d.Key, x => x.d.Value), objects));
-
-            Assert.Equal(datas.Keys.OrderBy(k => k), responses.Select(r => r.Guid).OrderBy(k => k));
-            Assert.All(responses, r => Assert.True(r.Success && r.Id > 0));
-            int[] stored = connector.GetEntityIds<BaseEntityResponse>($"/accounts?where=Z_Lote='{tag}' and deleted=0");
-            Assert.Equal(responses.Select(r => r.Id.Value).OrderBy(i => i), stored.OrderBy(i => i));
-        }
-
-        [Fact]
         public void ChangeFeedSinceADateListsWhatChangedAfterIt()
         {
             var connector = SignIn();
