@@ -172,6 +172,7 @@ namespace FMSage200Sync
                         }
                         LogStep(codigoEmpresa, "-", "addon tasks");
                         bulkSyncManager.CheckAddonTasks(codigoEmpresa, connector.GetProjectVersion(), entities, fmFactory, sageFactory);
+                        RunEntityAddonTasks(connector, entities, connector.GetProjectVersion());
                         LogStep(codigoEmpresa, "-", "quote prices");
                         int priced = CalculateAndSyncQuotePrices(contextSage, contextFM, implementation, connector, sageConfiguration);
                         logger.LogMessage(LogHelper.MessageType.Info, $"{priced} quote lines priced for {codigoEmpresa}");
@@ -185,6 +186,49 @@ namespace FMSage200Sync
             catch (Exception e)
             {
                 logger.LogError(e, $"Sync of implementation {codigoEmpresa} error");
+            }
+        }
+
+        /// <summary>
+        /// Runs the per-entity tasks CheckAddonTasks leaves pending (ReSync, Reset, SetLastSyncDateFor,
+        /// SetLastReverseSyncDateFor) on the entity manager each one names, matched as 008's
+        /// Connector form does, and writes the outcome back as CheckAddonTasks does. A task that
+        /// names no manager, or a date task whose Params is not a date, is written back as failed.
+        /// </summary>
+        public void RunEntityAddonTasks(IConnector connector, List<EntitySyncManager> entities, string version)
+        {
+            foreach (var addonTask in connector.GetAddonTasks())
+            {
+                if (!addonTask.IsValid(version)) continue;
+                if (!(addonTask.Task.StartsWith("ReSync") || addonTask.Task.StartsWith("Reset")
+                    || addonTask.Task.StartsWith("SetLastSyncDateFor") || addonTask.Task.StartsWith("SetLastReverseSyncDateFor")))
+                    continue;
+
+                string task = addonTask.Task.ToLower();
+                AddonTaskResult taskResult = null;
+                foreach (var entity in entities)
+                {
+                    bool isReverse = task == entity.PRIDEVIK_SET_REVERSE_SYNC_DATE_TASK.ToLower();
+                    if (task == entity.PRIDEVIK_RESYNC_TASK.ToLower())
+                        taskResult = entity.ReSyncEntity();
+                    else if (task == entity.PRIDEVIK_RESET_TASK.ToLower())
+                        taskResult = entity.ResetEntity();
+                    else if ((isReverse || task == entity.PRIDEVIK_SET_SYNC_DATE_TASK.ToLower()) && DateTime.TryParse(addonTask.Params, out DateTime date))
+                        taskResult = new AddonTaskResult { Status = entity.SaveLastSyncProcess(date, isReverse, forceUpdate: true) ? AddonTaskStatus.Success : AddonTaskStatus.Error };
+                }
+
+                if (taskResult != null)
+                {
+                    string taskMessage = string.IsNullOrEmpty(taskResult.Message)
+                        ? $"{addonTask.Task} result: {(taskResult.Status == AddonTaskStatus.Success ? "ok" : "ko")}" : taskResult.Message;
+                    if (taskResult.EntitiesAfected > 0)
+                        taskMessage += $", entitiesAfected: {taskResult.EntitiesAfected} of {taskResult.TotalEntities}";
+                    connector.SetAddonTasks(addonTask.Id, taskMessage, (int)taskResult.Status);
+                }
+                else
+                {
+                    connector.SetAddonTasks(addonTask.Id, $"matchTask: false", 0);
+                }
             }
         }
 

@@ -1,11 +1,15 @@
 using System;
 using System.IO;
 using System.IO.Pipes;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using FMSage200Sync;
+using Newtonsoft.Json.Linq;
+using SynchronizationLogic;
+using SynchronizationLogic.Synchronization;
 using Utils;
 using Xunit;
 
@@ -61,6 +65,26 @@ namespace BackEnd.Tests
             }
             Assert.Contains("Pipe message: " + line, log);
             Assert.Contains("Sync pass error", log);
+        }
+
+        /// <summary>Through the CRM stand-in; with no IDs marked to resync, ReSync needs no database.</summary>
+        [Fact]
+        public void EntityAddonTasksRunOnTheManagerTheyNameAndTheirOutcomeIsWrittenBack()
+        {
+            var keys = (Environment.GetEnvironmentVariable("CRM_API_KEYS") ?? "test-public:test-private").Split(',')[0].Split(':');
+            var connector = new ConnectorWrapper(keys[0], keys[1]);
+            var logger = new LoggerWrapper();
+            var resync = connector.CreateEntity("addonTasks", new { task = "ReSyncUsers" });
+            var badDate = connector.CreateEntity("addonTasks", new { task = "SetLastSyncDateForUsers", @params = "not a date" });
+
+            new FMSage200SyncService(logger).RunEntityAddonTasks(connector, new ListSyncManager(null, null, 1, connector, logger).GetEntities(), "1.0.0");
+
+            var done = connector.GetAll<JObject>($"/addonTasks?where=id={resync.Id}").Single();
+            Assert.Equal(1, (int)done["intStatus"]);
+            Assert.Equal("ReSyncEntity result: ok", (string)done["status"]);
+            var failed = connector.GetAll<JObject>($"/addonTasks?where=id={badDate.Id}").Single();
+            Assert.Equal(0, (int)failed["intStatus"]);
+            Assert.Equal("matchTask: false", (string)failed["status"]);
         }
     }
 }

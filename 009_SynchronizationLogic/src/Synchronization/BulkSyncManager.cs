@@ -955,6 +955,8 @@ namespace SynchronizationLogic.Synchronization
                             addonTask.IntStatus = (int)taskResult.Status;
                             if (string.IsNullOrEmpty(taskResult.Message))
                                 taskMessage = $"{addonTask.Task} result: {(taskResult.Status == AddonTaskStatus.Success ? "ok" : "ko")}";
+                            else
+                                taskMessage = taskResult.Message;
                             if (taskResult.EntitiesAfected > 0)
                                 taskMessage += $", entitiesAfected: {taskResult.EntitiesAfected} of {taskResult.TotalEntities}";
                             if (!string.IsNullOrEmpty(taskResult.FileName))
