@@ -195,16 +195,14 @@ namespace SynchronizationLogic
             var where = "https://api.pridevik.com/api/v4" + string.Format("/addonTasks/{0}", id);
             var data = string.Empty;
             // processedAtUTC and intStatus are sent only together. When intStatus is given, the
-            // task is also stamped with the local time, despite the UTC field name. The status
-            // text is joined into the JSON unescaped, so a quote inside it would produce invalid
-            // JSON.
+            // task is also stamped with the local time, despite the UTC field name.
             if (intStatus != null)
             {
-                data = "{ \"status\": \"" + status + "\", \"processedAtUTC\": \"" + DateTime.Now.ToString(DateTimeMask) + "\", \"intStatus\": \"" + intStatus + "\"}";
+                data = "{ \"status\": " + JsonConvert.ToString(status) + ", \"processedAtUTC\": \"" + DateTime.Now.ToString(DateTimeMask) + "\", \"intStatus\": \"" + intStatus + "\"}";
             }
             else
             {
-                data = "{ \"status\": \"" + status + "\"}";
+                data = "{ \"status\": " + JsonConvert.ToString(status) + "}";
             }
 
             var result = NetworkManager.RequestToServer(token, where, data, "PUT", true);

@@ -76,8 +76,11 @@ namespace BackEnd.Tests
             var logger = new LoggerWrapper();
             var resync = connector.CreateEntity("addonTasks", new { task = "ReSyncUsers" });
             var badDate = connector.CreateEntity("addonTasks", new { task = "SetLastSyncDateForUsers", @params = "not a date" });
+            // A currency marked to resync sends ReSync to the (absent) sync database: its error text, stack trace and all, goes back.
+            connector.CreateEntity("currencies", new { extId = "EUR", Z_ReSync = 1 });
+            var failing = connector.CreateEntity("addonTasks", new { task = "ReSyncDivisas" });
 
-            new FMSage200SyncService(logger).RunEntityAddonTasks(connector, new ListSyncManager(null, null, 1, connector, logger).GetEntities(), "1.0.0");
+            new FMSage200SyncService(logger).RunEntityAddonTasks(connector, new ListSyncManager(null, new GalteRia.GalteRiaContext("Data Source=localhost;Connect Timeout=1"), 1, connector, logger).GetEntities(), "1.0.0");
 
             var done = connector.GetAll<JObject>($"/addonTasks?where=id={resync.Id}").Single();
             Assert.Equal(1, (int)done["intStatus"]);
@@ -85,6 +88,9 @@ namespace BackEnd.Tests
             var failed = connector.GetAll<JObject>($"/addonTasks?where=id={badDate.Id}").Single();
             Assert.Equal(0, (int)failed["intStatus"]);
             Assert.Equal("matchTask: false", (string)failed["status"]);
+            var error = connector.GetAll<JObject>($"/addonTasks?where=id={failing.Id}").Single();
+            Assert.Equal(0, (int)error["intStatus"]);
+            Assert.Contains("\n  at SynchronizationLogic.Synchronization.EntitySyncManager.ReSyncEntity", (string)error["status"]);
         }
     }
 }
