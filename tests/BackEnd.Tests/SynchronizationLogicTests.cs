@@ -86,7 +86,9 @@ namespace BackEnd.Tests
 
         /// <summary>
         /// The connector stamps its version from the Version property of ./version.targets, and
-        /// gives an empty version when the file is missing.
+        /// gives an empty version when the file is missing. The build puts the file beside the
+        /// programs: started there, the version is the assemblies' own and an addon task asking
+        /// for a newer one is not run.
         /// </summary>
         [Fact]
         public void ConnectorVersionComesFromVersionTargetsInTheCurrentDirectory()
@@ -99,9 +101,10 @@ namespace BackEnd.Tests
                 Directory.SetCurrentDirectory(dir);
                 Assert.Equal(string.Empty, new ConnectorWrapper("token")._connectorVersion);
 
-                File.WriteAllText(Path.Combine(dir, "version.targets"),
-                    "<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\"><PropertyGroup><Version>2.3.4</Version></PropertyGroup></Project>");
-                Assert.Equal("2.3.4", new ConnectorWrapper("token")._connectorVersion);
+                Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(ConnectorWrapper).Assembly.Location));
+                string version = new ConnectorWrapper("token")._connectorVersion;
+                Assert.Equal(typeof(ConnectorWrapper).Assembly.GetName().Version.ToString(3), version);
+                Assert.False(new AddonTask { Task = "SendLogFile", MinVersion = "99.0" }.IsValid(version));
             }
             finally
             {

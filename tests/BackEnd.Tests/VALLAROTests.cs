@@ -65,17 +65,25 @@ namespace BackEnd.Tests
             Assert.Equal("fm-secret", fm.Password);
         }
 
+        /// <summary>
+        /// On a first run no settings file exists; the main window's Configure connector still
+        /// saves what was edited.
+        /// </summary>
         [Fact]
         public void ConnectorConfigurationFormSavesTheEditedConfigurationToItsFile()
         {
-            var configuration = new DatabaseConfiguration { ConfigFileLocation = DatabaseConfigurationProvider.configFileLocationSage };
-            using (var form = new DatabaseConfigurationForm(configuration))
+            File.Delete(Path.Combine(DatabaseConfigurationProvider.GetDirectoryPath(), DatabaseConfigurationProvider.configFileLocationSage));
+            var context = new Context { databaseSageConfiguration = DatabaseConfigurationProvider.GetConfigurationSage(true) };
+            using (var main = new MainDevelopForm(context))
             {
-                form.Show();
+                main.Show();
+                Find<Button>(main, "configureConnectorButton").PerformClick();
+                Form form = Application.OpenForms["DatabaseConfigurationForm"];
                 Find<TextBox>(form, "txtDataSource").Text = "edited-server";
                 Find<CheckBox>(form, "chkTrustServerCertificate").Checked = true;
                 Find<Button>(form, "btnSave").PerformClick();
                 form.Close();
+                main.Close();
             }
 
             var stored = DatabaseConfigurationProvider.GetConfigurationSage(false);

@@ -103,6 +103,7 @@ namespace VALLARO.Forms
         {
             if (_databaseConfigurationForm == null || _databaseConfigurationForm.IsDisposed)
             {
+                _context.databaseSageConfiguration.ConfigFileLocation = DatabaseConfigurationProvider.configFileLocationSage;
                 _databaseConfigurationForm = new DatabaseConfigurationForm(_context.databaseSageConfiguration);
                 _databaseConfigurationForm.Show();
             }
