@@ -172,7 +172,7 @@ namespace FMSage200Sync
                         }
                         LogStep(codigoEmpresa, "-", "addon tasks");
                         bulkSyncManager.CheckAddonTasks(codigoEmpresa, connector.GetProjectVersion(), entities, fmFactory, sageFactory);
-                        RunEntityAddonTasks(connector, entities, connector.GetProjectVersion());
+                        RunEntityAddonTasks(connector, bulkSyncManager, entities, connector.GetProjectVersion());
                         LogStep(codigoEmpresa, "-", "quote prices");
                         int priced = CalculateAndSyncQuotePrices(contextSage, contextFM, implementation, connector, sageConfiguration);
                         logger.LogMessage(LogHelper.MessageType.Info, $"{priced} quote lines priced for {codigoEmpresa}");
@@ -195,14 +195,11 @@ namespace FMSage200Sync
         /// Connector form does, and writes the outcome back as CheckAddonTasks does. A task that
         /// names no manager, or a date task whose Params is not a date, is written back as failed.
         /// </summary>
-        public void RunEntityAddonTasks(IConnector connector, List<EntitySyncManager> entities, string version)
+        public void RunEntityAddonTasks(IConnector connector, BulkSyncManager bulkSyncManager, List<EntitySyncManager> entities, string version)
         {
             foreach (var addonTask in connector.GetAddonTasks())
             {
-                if (!addonTask.IsValid(version)) continue;
-                if (!(addonTask.Task.StartsWith("ReSync") || addonTask.Task.StartsWith("Reset")
-                    || addonTask.Task.StartsWith("SetLastSyncDateFor") || addonTask.Task.StartsWith("SetLastReverseSyncDateFor")))
-                    continue;
+                if (!addonTask.IsValid(version) || !BulkSyncManager.IsEntityTask(addonTask.Task)) continue;
 
                 string task = addonTask.Task.ToLower();
                 AddonTaskResult taskResult = null;
@@ -216,19 +213,7 @@ namespace FMSage200Sync
                     else if ((isReverse || task == entity.PRIDEVIK_SET_SYNC_DATE_TASK.ToLower()) && DateTime.TryParse(addonTask.Params, out DateTime date))
                         taskResult = new AddonTaskResult { Status = entity.SaveLastSyncProcess(date, isReverse, forceUpdate: true) ? AddonTaskStatus.Success : AddonTaskStatus.Error };
                 }
-
-                if (taskResult != null)
-                {
-                    string taskMessage = string.IsNullOrEmpty(taskResult.Message)
-                        ? $"{addonTask.Task} result: {(taskResult.Status == AddonTaskStatus.Success ? "ok" : "ko")}" : taskResult.Message;
-                    if (taskResult.EntitiesAfected > 0)
-                        taskMessage += $", entitiesAfected: {taskResult.EntitiesAfected} of {taskResult.TotalEntities}";
-                    connector.SetAddonTasks(addonTask.Id, taskMessage, (int)taskResult.Status);
-                }
-                else
-                {
-                    connector.SetAddonTasks(addonTask.Id, $"matchTask: false", 0);
-                }
+                bulkSyncManager.SetAddonTaskResult(addonTask, taskResult);
             }
         }
 

@@ -80,7 +80,7 @@ namespace BackEnd.Tests
             connector.CreateEntity("currencies", new { extId = "EUR", Z_ReSync = 1 });
             var failing = connector.CreateEntity("addonTasks", new { task = "ReSyncDivisas" });
 
-            new FMSage200SyncService(logger).RunEntityAddonTasks(connector, new ListSyncManager(null, new GalteRia.GalteRiaContext("Data Source=localhost;Connect Timeout=1"), 1, connector, logger).GetEntities(), "1.0.0");
+            new FMSage200SyncService(logger).RunEntityAddonTasks(connector, new BulkSyncManager(connector, logger), new ListSyncManager(null, new GalteRia.GalteRiaContext("Data Source=localhost;Connect Timeout=1"), 1, connector, logger).GetEntities(), "1.0.0");
 
             var done = connector.GetAll<JObject>($"/addonTasks?where=id={resync.Id}").Single();
             Assert.Equal(1, (int)done["intStatus"]);

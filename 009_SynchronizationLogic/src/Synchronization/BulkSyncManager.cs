@@ -940,7 +940,6 @@ namespace SynchronizationLogic.Synchronization
                     foreach (var addonTask in addonTasks)
                     {
                         AddonTaskResult taskResult = null;
-                        string taskMessage = string.Empty;
 
                         if (!addonTask.IsValid(version)) continue;
 
@@ -956,31 +955,12 @@ namespace SynchronizationLogic.Synchronization
                                 taskResult = SendLogFile(addonTask);
                                 break;
                             default:
-                                if (addonTask.Task.StartsWith("ReSync")
-                                    || addonTask.Task.StartsWith("Reset")
-                                    || addonTask.Task.StartsWith("SetLastSyncDateFor")
-                                    || addonTask.Task.StartsWith("SetLastReverseSyncDateFor"))
+                                if (IsEntityTask(addonTask.Task))
                                     continue;
                                 break;
                         }
 
-                        if (taskResult != null)
-                        {
-                            addonTask.IntStatus = (int)taskResult.Status;
-                            if (string.IsNullOrEmpty(taskResult.Message))
-                                taskMessage = $"{addonTask.Task} result: {(taskResult.Status == AddonTaskStatus.Success ? "ok" : "ko")}";
-                            else
-                                taskMessage = taskResult.Message;
-                            if (taskResult.EntitiesAfected > 0)
-                                taskMessage += $", entitiesAfected: {taskResult.EntitiesAfected} of {taskResult.TotalEntities}";
-                            if (!string.IsNullOrEmpty(taskResult.FileName))
-                                taskMessage += $", fileName: {taskResult.FileName}";
-                            _connector.SetAddonTasks(addonTask.Id, taskMessage, addonTask.IntStatus);
-                        }
-                        else
-                        {
-                            _connector.SetAddonTasks(addonTask.Id, $"matchTask: false", 0);
-                        }
+                        SetAddonTaskResult(addonTask, taskResult);
                     }
                 }
                 watch.Stop();
@@ -990,6 +970,38 @@ namespace SynchronizationLogic.Synchronization
             {
                 OnErrorMessage(ex, $"CheckAddonTasks Error");
                 return false;
+            }
+        }
+
+        /// <summary>The tasks run on one entity's manager, which CheckAddonTasks leaves pending.</summary>
+        public static bool IsEntityTask(string task)
+        {
+            return task.StartsWith("ReSync")
+                || task.StartsWith("Reset")
+                || task.StartsWith("SetLastSyncDateFor")
+                || task.StartsWith("SetLastReverseSyncDateFor");
+        }
+
+        /// <summary>Writes a task's outcome back to the CRM; no result means the task matched nothing.</summary>
+        public void SetAddonTaskResult(AddonTask addonTask, AddonTaskResult taskResult)
+        {
+            if (taskResult != null)
+            {
+                string taskMessage;
+                addonTask.IntStatus = (int)taskResult.Status;
+                if (string.IsNullOrEmpty(taskResult.Message))
+                    taskMessage = $"{addonTask.Task} result: {(taskResult.Status == AddonTaskStatus.Success ? "ok" : "ko")}";
+                else
+                    taskMessage = taskResult.Message;
+                if (taskResult.EntitiesAfected > 0)
+                    taskMessage += $", entitiesAfected: {taskResult.EntitiesAfected} of {taskResult.TotalEntities}";
+                if (!string.IsNullOrEmpty(taskResult.FileName))
+                    taskMessage += $", fileName: {taskResult.FileName}";
+                _connector.SetAddonTasks(addonTask.Id, taskMessage, addonTask.IntStatus);
+            }
+            else
+            {
+                _connector.SetAddonTasks(addonTask.Id, $"matchTask: false", 0);
             }
         }
 
