@@ -26,8 +26,10 @@ namespace Utils
                 // Looks up the counter by process name, so several processes with the same name
                 // can return another process's value.
                 PerformanceCounter cpuCounter = new PerformanceCounter("Process", "% Processor Time", currentProcess.ProcessName);
-                // The first NextValue on a new counter returns 0, so CpuUsage is 0 on this single
-                // call.
+                // The first NextValue on a new counter returns 0, so a second sample is taken
+                // after a one-second interval.
+                cpuCounter.NextValue();
+                System.Threading.Thread.Sleep(1000);
                 float cpuUsage = cpuCounter.NextValue();
 
                 return new ProcessMetricsData
