@@ -97,7 +97,7 @@ namespace GalteRia
             {
                 // Requires the table to have an Id column; the trigger's own UPDATE touches only
                 // rows listed in INSERTED.
-                writer.WriteLine($"CREATE TRIGGER {triggerName} ON {Name(tableName)} AFTER UPDATE AS BEGIN SET NOCOUNT ON; UPDATE {Name(tableName)} SET {Name(column.Name)} = GETUTCDATE() WHERE {Name(tableName)}.Id IN (SELECT INSERTED.Id FROM INSERTED); END;");
+                writer.WriteLine($"CREATE TRIGGER {triggerName} ON {Name(tableName)} AFTER UPDATE AS BEGIN SET NOCOUNT ON; IF TRIGGER_NESTLEVEL(@@PROCID) > 1 RETURN; UPDATE {Name(tableName)} SET {Name(column.Name)} = GETUTCDATE() WHERE {Name(tableName)}.Id IN (SELECT INSERTED.Id FROM INSERTED); END;");
                 Statement(writer);
             }
         }
