@@ -18,7 +18,6 @@ namespace GalteRia.Migrations
             DropIndex("dbo.aux_providers_github_projects", new[] { "account_id" });
             // Rolling back declares the default of false again.
             AlterColumn("dbo.cf_deliverynotes", "wasStoredManually", c => c.Boolean(nullable: false, defaultValue: false));
-            CreateIndex("dbo.aux_providers_github_projects", "account_id");
         }
     }
 }
