@@ -13,7 +13,7 @@ namespace GalteRia.Migrations
                 "pridevikSync.Accounts",
                 c => new
                     {
-                        internalid = c.Decimal(nullable: false, identity: true, precision: 18, scale: 2),
+                        internalid = c.Decimal(nullable: false, identity: true, precision: 18, scale: 0),
                         uniqueextid1 = c.String(maxLength: 128),
                         fm_Action = c.Int(),
                         fm_type = c.String(maxLength: 10),
@@ -116,7 +116,7 @@ namespace GalteRia.Migrations
                 "pridevikSync.Contacts",
                 c => new
                     {
-                        internalid = c.Decimal(nullable: false, identity: true, precision: 18, scale: 2),
+                        internalid = c.Decimal(nullable: false, identity: true, precision: 18, scale: 0),
                         uniqueextid1 = c.String(),
                         accountid = c.Int(),
                         fm_action = c.Int(nullable: false),
@@ -357,7 +357,7 @@ namespace GalteRia.Migrations
                 "pridevikSync.Opportunity",
                 c => new
                     {
-                        internalid = c.Decimal(nullable: false, identity: true, precision: 18, scale: 2),
+                        internalid = c.Decimal(nullable: false, identity: true, precision: 18, scale: 0),
                         uniqueextid1 = c.String(),
                         fmaction = c.Int(nullable: false),
                         fmtype = c.String(nullable: false),
