@@ -163,14 +163,15 @@ namespace GalteRia.Migrations
                         ENDPOINTIDEST = c.String(maxLength: 20),
                         ENDPOINTIDSOURCE = c.String(maxLength: 20),
                         ENDPOINTSID = c.String(nullable: false, maxLength: 128),
+                        TABLENAME = c.String(nullable: false, maxLength: 50),
                     },
                 annotations: new Dictionary<string, object>
                     {
                         { "GalteRia.AbstractModel", "AbstractModel" },
                     })
                 .PrimaryKey(t => new { t.METHODID, t.ENDPOINTSID })
-                .ForeignKey("dbo.ENDPOINTS", t => t.ENDPOINTSID)
-                .Index(t => t.ENDPOINTSID);
+                .ForeignKey("dbo.ENDPOINTS", t => new { t.ENDPOINTSID, t.TABLENAME })
+                .Index(t => new { t.ENDPOINTSID, t.TABLENAME });
             
             // Every column, including the boolean, is part of the key. Changing the cron
             // expression, filter or USELASTFILTERRESULTURL therefore means deleting the row and
@@ -352,10 +353,10 @@ namespace GalteRia.Migrations
         {
             // The constraint must go before ENDPOINTS is dropped. SQL Server refuses to drop a
             // table that a foreign key still references.
-            DropForeignKey("dbo.METHODSENDPOINTS", "ENDPOINTSID", "dbo.ENDPOINTS");
+            DropForeignKey("dbo.METHODSENDPOINTS", new[] { "ENDPOINTSID", "TABLENAME" }, "dbo.ENDPOINTS");
             // Dropping the table would remove this index as well. Dropping it explicitly mirrors
             // the Index call in Up.
-            DropIndex("dbo.METHODSENDPOINTS", new[] { "ENDPOINTSID" });
+            DropIndex("dbo.METHODSENDPOINTS", new[] { "ENDPOINTSID", "TABLENAME" });
             // All synchronised rows are lost here.
             DropTable("dbo.SYNCRECORDS");
             DropTable("dbo.SCHEDULES");
