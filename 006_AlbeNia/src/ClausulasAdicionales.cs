@@ -20,7 +20,7 @@ namespace AlbeNia
         /// Text column type; required, so an empty clause must be stored as an empty string.
         /// </summary>
         [Column(TypeName = "text")]
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string ClausulaTexto {get; set;}
     }
 }
