@@ -115,7 +115,7 @@ namespace AlbeNia
         [StringLength(40)]
         public string RazonSocial { get; set; }
     
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         [StringLength(40)]
         public string RazonSocial2 { get; set; }
     
