@@ -13,9 +13,11 @@ namespace AlbeNia
     public class EST_TmpLibroCaja
     {
         /// <summary>
-        /// GuidProceso is not part of the key. MovPosicion alone must be unique across every run
+        /// GuidProceso is part of the key. MovPosicion must be unique within each run
         /// stored in the table.
         /// </summary>
+        [Key]
+        [Column(Order = 0)]
         public Guid GuidProceso { get; set; }
         public short CodigoEmpresa { get; set; }
 
@@ -62,9 +64,10 @@ namespace AlbeNia
         public decimal TotalPagos { get; set; }
 
         /// <summary>
-        /// The single key must be unique across every run stored in the table.
+        /// Together with GuidProceso, the key must be unique across every run stored in the table.
         /// </summary>
         [Key]
+        [Column(Order = 1)]
         public Guid MovPosicion { get; set; }
     }
 }
