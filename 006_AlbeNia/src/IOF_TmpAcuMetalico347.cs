@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 
 namespace AlbeNia
@@ -10,16 +11,17 @@ namespace AlbeNia
     public class IOF_TmpAcuMetalico347
     {
         /// <summary>
-        /// GuidProceso is not part of the key here. The key is MovPosicion alone, so one movement
-        /// can appear only once across all processes.
+        /// GuidProceso is part of the key here. The key is GuidProceso plus MovPosicion, so one movement
+        /// can appear only once per process.
         /// </summary>
+        [Key, Column(Order = 0)]
         public System.Guid GuidProceso { get; set; } /* UNIQUE_ 16 bytes */
 
         /// <summary>
-        /// Because MovPosicion alone is the key, inserting the same movement under a second
-        /// GuidProceso fails with a duplicate key.
+        /// Because MovPosicion is keyed together with GuidProceso, the same movement can be
+        /// inserted under a second GuidProceso.
         /// </summary>
-        [Key]
+        [Key, Column(Order = 1)]
         public Guid MovPosicion { get; set; } /* UNIQUE_ 16 bytes */
 
         public byte TipoMov { get; set; }               /* TINYINT */
