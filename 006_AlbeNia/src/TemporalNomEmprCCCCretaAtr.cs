@@ -82,11 +82,11 @@ public class TemporalNomEmprCCCCretaAtr
     public byte MesFin { get; set; }
 
     // CodigoUsuario: SmallInt Nullable
-    public short CodigoUsuario { get; set; }
+    public short? CodigoUsuario { get; set; }
 
     // RegTemporalFechaActual: DateTime Nullable
-    public DateTime RegTemporalFechaActual { get; set; }
+    public DateTime? RegTemporalFechaActual { get; set; }
 
     // RegTemporalPermanencia: Integer Nullable
-    public int RegTemporalPermanencia { get; set; }
+    public int? RegTemporalPermanencia { get; set; }
 }
