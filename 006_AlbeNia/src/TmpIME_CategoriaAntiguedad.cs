@@ -45,9 +45,12 @@ namespace AlbeNia
         public System.Decimal CantidadLineal { get; set; }
 
         /// <summary>
-        /// The run fields are not part of the key, so importing the same step twice, even in
-        /// different runs, clashes on the key.
+        /// The run id is part of the key, so the same step can be staged again by a
+        /// different run without clashing on the key.
         /// </summary>
+        [Key]
+        [Column(Order = 5)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public System.Guid IdProcesoIME { get; set; }
 
         public System.Guid MovIdentificadorIME { get; set; }
