@@ -4,15 +4,17 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace AlbeNia
 {
 	/// <summary>
-	/// Sales agent staging row; the key is only the batch id, so at most one agent row per batch
-	/// can be saved.
+	/// Sales agent staging row; the key is the batch id together with the agent code, so each
+	/// agent in a batch gets its own row.
 	/// </summary>
 	public class TmpIME_Comisionistas
     {
 		public short CodigoEmpresa { get; set; }
 		/// <summary>
-		/// The agent code is not part of the key, so two agents in one batch clash on the key.
+		/// The agent code is part of the key, so several agents can share one batch.
 		/// </summary>
+		[Key]
+		[Column(Order = 1)]
 		public int CodigoComisionista { get; set; }
 
 		[Required]
