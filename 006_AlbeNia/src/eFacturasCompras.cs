@@ -97,10 +97,10 @@ namespace AlbeNia
         /// <summary>
         /// Attachments are required, so an empty string marks an absent attachment.
         /// </summary>
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         [StringLength(250)]
         public string Adjunto1 { get; set; }
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         [StringLength(250)]
         public string Adjunto2 { get; set; }
     }
