@@ -98,6 +98,7 @@ namespace Sage200OEM
         /// <param name="Catalog">Nombre de la base de datos asociada a la empresa de SAGE200 dentro del motor de base de datos</param>
         public Sage200Connector(short CodigoEmpresa, string Provider = "", string DataSource = "", string Catalog = "")
         {
+            this.logger = new LoggerWrapper();
             this.CodigoEmpresa = CodigoEmpresa;
             this.User = SageUser;
             this.Password = SagePassword;
