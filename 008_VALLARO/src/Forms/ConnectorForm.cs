@@ -94,32 +94,39 @@ namespace VALLARO.Forms
                 return;
             }
 
-            var fmUser = connector.GetUser(fmId);
-            var responsableIdFM = connector.GetUserByRole("administrator");
+            try
+            {
+                var fmUser = connector.GetUser(fmId);
+                var responsableIdFM = connector.GetUserByRole("administrator");
 
-            // The checks run in priority order. A user with their own comisionistas is reported
-            // first, even if that user is the administrator. Only a user with no comisionista of
-            // their own reaches the admin checks.
-            var comisionistasCodigos = GetComisionistaIds(fmUser.Email);
+                // The checks run in priority order. A user with their own comisionistas is reported
+                // first, even if that user is the administrator. Only a user with no comisionista of
+                // their own reaches the admin checks.
+                var comisionistasCodigos = GetComisionistaIds(fmUser.Email);
             
-            // Is Responsable
-            if (comisionistasCodigos.Count > 1)
-            {
-                MessageBox.Show($"El usuario de FM {fmId} corresponde a varios Comisionistas: {string.Join(", ", comisionistasCodigos)}. El email de FM es {fmUser.Email}.");
+                // Is Responsable
+                if (comisionistasCodigos.Count > 1)
+                {
+                    MessageBox.Show($"El usuario de FM {fmId} corresponde a varios Comisionistas: {string.Join(", ", comisionistasCodigos)}. El email de FM es {fmUser.Email}.");
+                }
+                else if (comisionistasCodigos.Count == 1)
+                {
+                    MessageBox.Show($"El usuario de FM {fmId} corresponde al Comisionista {comisionistasCodigos[0]}. El email de FM es {fmUser.Email}.");
+                }
+                else if (responsableIdFM == null || responsableIdFM == fmId)
+                {
+                    MessageBox.Show($"El usuario de FM es el admin {fmId} y NO corresponde a ningún Comisionista. El email del admin de FM es {fmUser.Email}.");
+                }
+                else
+                {
+                    // If not is admin, get responsable
+                    var assignedAdminMessage = AssignAdminIfAvailable(responsableIdFM.Value, fmUser);
+                    MessageBox.Show(assignedAdminMessage);
+                }
             }
-            else if (comisionistasCodigos.Count == 1)
+            catch (Exception ex)
             {
-                MessageBox.Show($"El usuario de FM {fmId} corresponde al Comisionista {comisionistasCodigos[0]}. El email de FM es {fmUser.Email}.");
-            }
-            else if (responsableIdFM == null || responsableIdFM == fmId)
-            {
-                MessageBox.Show($"El usuario de FM es el admin {fmId} y NO corresponde a ningún Comisionista. El email del admin de FM es {fmUser.Email}.");
-            }
-            else
-            {
-                // If not is admin, get responsable
-                var assignedAdminMessage = AssignAdminIfAvailable(responsableIdFM.Value, fmUser);
-                MessageBox.Show(assignedAdminMessage);
+                ShowMessageError(ex);
             }
         }
 
