@@ -88,6 +88,9 @@ namespace VALLARO.Forms
                     {
                         // Declining keeps the loaded rows together with the previous company code
                         // and connector.
+                        ImplementationsComboBox.SelectedIndexChanged -= ImplementationsComboBox_SelectedIndexChanged;
+                        ImplementationsComboBox.SelectedValue = _codigoEmpresa;
+                        ImplementationsComboBox.SelectedIndexChanged += ImplementationsComboBox_SelectedIndexChanged;
                         return;
                     }
                 }
@@ -163,7 +166,7 @@ namespace VALLARO.Forms
                     // If rows for this process id already exist, nothing new is inserted.
                     // Answering Yes returns true, so the caller goes on with the rows already in
                     // the table.
-                    var response = MessageBox.Show($"Ya existe en la TmpIME_ClientesProveedores registros para el proceso {idProcesoIME}. ¿Deseas continuar?", "Exportación CSV", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    var response = (DialogResult)Invoke(new Func<DialogResult>(() => MessageBox.Show($"Ya existe en la TmpIME_ClientesProveedores registros para el proceso {idProcesoIME}. ¿Deseas continuar?", "Exportación CSV", MessageBoxButtons.YesNo, MessageBoxIcon.Question)));
                     if (response == DialogResult.No)
                     {
                         return false;
@@ -181,10 +184,9 @@ namespace VALLARO.Forms
                     string sqlLog = string.Empty;
                     foreach (var mappedEntity in mappedEntities)
                     {
+                        token.ThrowIfCancellationRequested();
                         try
                         {
-                            token.ThrowIfCancellationRequested();
-
                             // Issued again before every row, ahead of that row's insert.
                             contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                             // Every staged row gets TipoImportacionIME 2 here, overriding whatever
@@ -205,6 +207,7 @@ namespace VALLARO.Forms
                             // The remaining rows are still saved, and the method still returns
                             // true.
                             errors++;
+                            contextSage.Entry(mappedEntity).State = EntityState.Detached;
                             _logger.LogError(exEntity, "ExecuteSqlFromCsv Error: Values: " + string.Join(", ", mappedEntity.GetType().GetProperties().Select(p => $"{p.Name}={p.GetValue(mappedEntity)}")));
                             _logger.LogError(exEntity, "ExecuteSqlFromCsv Error: SQL: " + sqlLog);
                         }
@@ -524,13 +527,14 @@ namespace VALLARO.Forms
                     {
                         try
                         {
-                            // The whole import is marshalled back onto the UI thread, so the
-                            // inserts, dialogs and import call all run there. The worker thread
-                            // only waits on Invoke.
+                            // The inserts run on the worker thread; the result dialogs and the
+                            // import call are marshalled back onto the UI thread.
+                            var idProcesoIME = Guid.Empty;
+                            Invoke(new Action(() => { idProcesoIME = Guid.Parse(txtIdProcesoIME.Text); }));
+                            var imported = ExecuteSqlFromCsv(_data, idProcesoIME, token);
                             Invoke(new Action(() =>
                             {
-                                var idProcesoIME = Guid.Parse(txtIdProcesoIME.Text);
-                                if (ExecuteSqlFromCsv(_data, idProcesoIME, token))
+                                if (imported)
                                 {
                                     _logger.LogMessage(MessageType.Information, $"Csv File Successfully imported '{idProcesoIME}'");
 
