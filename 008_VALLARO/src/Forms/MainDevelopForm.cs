@@ -253,9 +253,9 @@ namespace VALLARO.Forms
 
                 if (!client.IsConnected)
                 {
-                    // Connect() without a timeout waits until the service's pipe server accepts.
-                    // The UI thread stays blocked until then.
-                    client.Connect();
+                    // Connect waits at most five seconds for the service's pipe server to accept.
+                    // A TimeoutException is then reported by the catch below.
+                    client.Connect(5000);
                 }
 
                 StreamWriter _pipeWriter = new StreamWriter(client);
