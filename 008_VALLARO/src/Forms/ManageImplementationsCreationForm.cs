@@ -490,6 +490,21 @@ namespace VALLARO.Forms
             {
                 this.components.Dispose();
             }
+            if (disposing)
+            {
+                if (this.implementationTimer != null)
+                {
+                    this.implementationTimer.Stop();
+                    this.implementationTimer.Elapsed -= this.OnTimerImplementation;
+                    this.implementationTimer.Dispose();
+                }
+                // The wizard opened from here works on these contexts and may outlive this form.
+                if (this._wizardForm == null || this._wizardForm.IsDisposed)
+                {
+                    this.contextFM?.Dispose();
+                    this.contextSage?.Dispose();
+                }
+            }
             base.Dispose(disposing);
         }
     }
