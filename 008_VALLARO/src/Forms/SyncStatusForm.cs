@@ -65,6 +65,7 @@ namespace VALLARO.Forms
 			syncStatusTimer.Interval = SyncStatusTimerInterval;
 			syncStatusTimer.Elapsed += OnTimerSyncStatus;
 			syncStatusTimer.Start();
+			this.FormClosed += (s, e) => { syncStatusTimer.Stop(); syncStatusTimer.Dispose(); };
 		}
 
 		protected void OnTimerSyncStatus(object sender, ElapsedEventArgs args)
@@ -74,9 +75,15 @@ namespace VALLARO.Forms
 			// return at once instead of stacking another load behind it.
 			if (skipLoadStatusInfo) { return; }
 			skipLoadStatusInfo = true;
-			var fmContextFactory = new GalteRiaContextFactory(this.configFM);
-			LoadImplementationInfo(fmContextFactory);
-			skipLoadStatusInfo = false;
+			try
+			{
+				var fmContextFactory = new GalteRiaContextFactory(this.configFM);
+				LoadImplementationInfo(fmContextFactory);
+			}
+			finally
+			{
+				skipLoadStatusInfo = false;
+			}
 		}
 		
 		private void EntitiesStatus_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -307,12 +314,20 @@ namespace VALLARO.Forms
 
 		private void refreshButton_Click(object sender, System.EventArgs e)
 		{
-			var fmSelectedImp = this.ImplementationsComboBox.SelectedItem as FM_Implementations;
-			if (fmSelectedImp != null)
+			try
 			{
-				var fmContextFactory = new GalteRiaContextFactory(this.configFM);
-				var sageContextFactory = new AlbeNiaContextFactory(this.configSage);
-				LoadImplementationStatus(fmSelectedImp, fmContextFactory, sageContextFactory);
+				var fmSelectedImp = this.ImplementationsComboBox.SelectedItem as FM_Implementations;
+				if (fmSelectedImp != null)
+				{
+					var fmContextFactory = new GalteRiaContextFactory(this.configFM);
+					var sageContextFactory = new AlbeNiaContextFactory(this.configSage);
+					LoadImplementationStatus(fmSelectedImp, fmContextFactory, sageContextFactory);
+				}
+			}
+			catch (Exception ex)
+			{
+				logger.LogError(ex, "refreshButton_Click Error");
+				MessageBox.Show("Error: " + ex.Message);
 			}
 		}
    }
