@@ -52,8 +52,7 @@ namespace VALLARO.ServiceManagers
         {
             _serviceExePath = serviceExePath;
             _service = new FMSage200SyncService();
-            // IsInstalled is set only here. Install, uninstall and refresh never update it, so it
-            // can go stale after those calls.
+            // IsInstalled is set here and by RefreshServiceStatus, which install and uninstall call.
             IsInstalled = IsServiceInstalled();
         }
 
@@ -72,7 +71,8 @@ namespace VALLARO.ServiceManagers
 
         public void RefreshServiceStatus()
         {
-            if (!IsServiceInstalled())
+            IsInstalled = IsServiceInstalled();
+            if (!IsInstalled)
             {
                 // Service is not installed, handle the case accordingly
                 CurrentServiceStatus = ServiceStatus.NotInstalled;
@@ -164,6 +164,7 @@ namespace VALLARO.ServiceManagers
                     }
                 }
             }
+            RefreshServiceStatus();
         }
 
 
@@ -193,6 +194,7 @@ namespace VALLARO.ServiceManagers
             {
                 Console.WriteLine("Service is not installed.");
             }
+            RefreshServiceStatus();
         }
 
         /// <summary>
