@@ -43,6 +43,10 @@ namespace SynchronizationLogic
         {
             // Values that are missing or do not match the format become null instead of throwing;
             // RoundtripKind makes "Z" parse as UTC.
+            if (reader.Value is DateTime readerDateTime)
+            {
+                return readerDateTime;
+            }
             return DateTime.TryParseExact(reader.Value?.ToString(), _format, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out var dateTime) ? (DateTime?)dateTime : null;
         }
 
