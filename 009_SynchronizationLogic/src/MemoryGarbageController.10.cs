@@ -41,7 +41,7 @@ namespace SynchronizationLogic
         public bool LogCleaningIsRequired()
         {
             // While no cleanup time is stored, every call queries the database; once it is set,
-            // the check becomes a date comparison with no database access until Reset clears it.
+            // the check becomes a date comparison with no database access until the next day or until Reset clears it.
             if (!lastLogGarbageTime.HasValue)
             {
                 SageLogSql200DataAccessLayer _model = (SageLogSql200DataAccessLayer) LopdTransactionsSync200DataAccessLayer.GetInstance();
@@ -71,7 +71,12 @@ namespace SynchronizationLogic
             {//El último proceso que tan solo se puede ejecutar 1 vez al dia.
                 // Calendar dates are compared, so a run at 23:59 allows the next one from 00:00
                 // the following day.
-                return (lastLogGarbageTime.Value.Date < DateTime.Now.Date);
+                if (lastLogGarbageTime.Value.Date < DateTime.Now.Date)
+                {
+                    lastLogGarbageTime = null;
+                    return LogCleaningIsRequired();
+                }
+                return false;
             }
         }
         /// <summary>
