@@ -479,37 +479,13 @@ namespace SynchronizationLogic.Model
                                         family.ErrorMessage
                                     }).ToList();
 
-                                // This is an inner join on company, family and subfamily codes. A
-                                // family error appears only when a subfamily error exists with the
-                                // same three codes, and each matching pair gives one row. For
-                                // example, one family error joined with two matching subfamily
-                                // errors gives two rows, and a family error with no match gives
-                                // none.
+                                // The result holds all family errors followed by all subfamily
+                                // errors, one row per error.
                                 IEnumerable<object> errorMergedFamilies =
-                                    from family in errorFamilies
-                                    join subFamily in errorSubFamilies on
-                                        new {
-                                            family.CodigoEmpresa,
-                                            family.CodigoFamilia,
-                                            family.CodigoSubfamilia
-                                        } equals new
-                                        {
-                                            subFamily.CodigoEmpresa,
-                                            subFamily.CodigoFamilia,
-                                            subFamily.CodigoSubfamilia
-                                        }
-                                    select new
-                                    {
-                                        family.CodigoEmpresa,
-                                        family.CodigoFamilia,
-                                        family.CodigoSubfamilia,
-                                        family.Id,
-                                        family.ErrorMessage,
-                                        SubFamilyId = subFamily.Id,
-                                        SubFamilyErrorMessage = subFamily.ErrorMessage
-                                    };
+                                    errorFamilies.Cast<object>()
+                                    .Concat(errorSubFamilies.Cast<object>());
 
-                                    // ToList builds the join result before the contexts close.
+                                    // ToList builds the result before the contexts close.
                                     return errorMergedFamilies.ToList<object>();
 
                             case "InvoiceHeaders":
