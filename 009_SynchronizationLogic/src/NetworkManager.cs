@@ -89,6 +89,8 @@ namespace SynchronizationLogic
                     StreamReader sr1 = new StreamReader(responseStream, tt);
 
                     string body = sr1.ReadToEnd();
+                    sr1.Close();
+                    response.Close();
                     // A rate-limit body is retried while rateLimitCount is at most 3, which allows
                     // four retries. The waits are 2, 4, 6 and 8 seconds, 20 seconds in all.
                     if (body.Contains("{\"code\":\"429\",\"error\":\"API rate limit exceeded.\"}") && rateLimitCount <= 3)
@@ -96,10 +98,10 @@ namespace SynchronizationLogic
                         rateLimitCount++;
                         Thread.Sleep(2000 * rateLimitCount);
                         // A fresh request is built for each retry, because a request that has
-                        // already been sent cannot be reused. The retry passes limit -1 and a null
-                        // file, so the count header and any file body are not resent.
+                        // already been sent cannot be reused. The retry passes the same limit and
+                        // file, so the count header and any file body are resent.
                         baseRequest = (HttpWebRequest)HttpWebRequest.Create(baseRequest.RequestUri);
-                        return SendWebRequest(token, baseRequest, method, data, authenticate, -1, null, rateLimitCount);
+                        return SendWebRequest(token, baseRequest, method, data, authenticate, limit, file, rateLimitCount);
                     }
 
                     
@@ -195,9 +197,13 @@ namespace SynchronizationLogic
                     T information = JsonConvert.DeserializeObject<T>(body);
                     if (information != null) return information;
                     // An empty or "null" body deserialises to null. A 200 then gives a plain
-                    // ApiResponse marked "Success", but the as-cast gives null when T is a
-                    // subclass of ApiResponse.
-                    if (response.StatusCode == HttpStatusCode.OK) return new ApiResponse { Message = "Success" } as T;
+                    // T marked "Success".
+                    if (response.StatusCode == HttpStatusCode.OK)
+                    {
+                        T success = CreateResponse<T>();
+                        success.Message = "Success";
+                        return success;
+                    }
                     // A non-200 status whose body does not parse into T gives null rather than an
                     // error object.
                     return default;
@@ -207,9 +213,17 @@ namespace SynchronizationLogic
             {
                 LogHelper.LogError(ex, "SendWebRequestV2 Error");
                 // Exceptions, including JSON parse failures, become an ApiResponse with the
-                // Exception error code. As above, this is null when T is a subclass.
-                return new ApiResponse() { Error = ex.Message, Code = Constants.ErrorCode.Exception.ToString() } as T;
+                // Exception error code, created as T.
+                T failure = CreateResponse<T>();
+                failure.Error = ex.Message;
+                failure.Code = Constants.ErrorCode.Exception.ToString();
+                return failure;
             }
+        }
+
+        private static T CreateResponse<T>() where T : ApiResponse
+        {
+            return JsonConvert.DeserializeObject<T>("{}");
         }
     }
 }
