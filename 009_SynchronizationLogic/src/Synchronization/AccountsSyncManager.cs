@@ -985,12 +985,13 @@ namespace SynchronizationLogic.Synchronization
             bool res = false;
             using (var scope = _contextSage.Database.BeginTransaction())
             {
+                TmpIME_ClientesProveedores cliente = null;
                 try
                 {
                     // The session date format is set to month-day-year before the insert, inside
                     // the same transaction.
                     _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
-                    TmpIME_ClientesProveedores cliente = MapToSageTable(IdProcesoIME, account, null);
+                    cliente = MapToSageTable(IdProcesoIME, account, null);
                     // Import type 0 is used for creation. Update uses 2 and deletion uses 1.
                     cliente.TipoImportacionIME = 0;
                     _contextSage.TmpIME_ClientesProveedores.Add(cliente);
@@ -1006,6 +1007,7 @@ namespace SynchronizationLogic.Synchronization
                 {
                     OnEntityErrorMessage(ex, "CreateAccount EntityValidationError");
                     scope.Rollback();
+                    if (cliente != null) _contextSage.Entry(cliente).State = System.Data.Entity.EntityState.Detached;
                     // Both kinds of failure store code 401 on the account. Validation failures
                     // list every property error, one per line.
                     account.ErrorCode = 401;
@@ -1024,6 +1026,7 @@ namespace SynchronizationLogic.Synchronization
                 {
                     OnEntityErrorMessage(ex, "CreateAccount Error");
                     scope.Rollback();
+                    if (cliente != null) _contextSage.Entry(cliente).State = System.Data.Entity.EntityState.Detached;
                     account.ErrorCode = 401;
                     account.ErrorMessage = ex.Message;
                     _contextFM.SaveChanges();
