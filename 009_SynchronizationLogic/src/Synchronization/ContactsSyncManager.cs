@@ -149,9 +149,11 @@ namespace SynchronizationLogic.Synchronization
             // handled by MarkUnreferencedEntities. Keys are sysGuidRegistro, which the lookup
             // below matches against IdContacto.
             var rows_changed_or_created = _contextSage.LcClienteContactos_Sync.AsNoTracking()
-                .Where(row => row.sysFechaRegistro > lastSyncProcess
+                .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.sysFechaRegistro > lastSyncProcess
                         && (row.sysTipoAccionRegistro.Contains("U") || row.sysTipoAccionRegistro.Contains("I")))
-                .ToDictionary(row => row.sysGuidRegistro, row => row.sysFechaRegistro);
+                .AsEnumerable()
+                .GroupBy(row => row.sysGuidRegistro)
+                .ToDictionary(g => g.Key, g => g.Max(row => row.sysFechaRegistro));
 
             // Also add registers that has been marked with Z_ReSync, excluding the deleted rows.
             // The deleted ones would be checked above, since they are not found in the Sage table
