@@ -69,7 +69,7 @@ namespace SynchronizationLogic.Synchronization
         public List<FM_Currencies> GetEntitiesPendingToSync(int currentIndex, Guid SysProcessId)
         {
             return _contextFM.FM_Currencies
-                .Where(divisas => divisas.SyncProcessId == SysProcessId).OrderBy(row => row.Symbol).Skip(currentIndex).Take(ENTITY_BATCH)
+                .Where(divisas => divisas.SyncProcessId == SysProcessId).OrderBy(row => row.Symbol).ThenBy(row => row.Guid_Id).Skip(currentIndex).Take(ENTITY_BATCH)
                 .ToList();
         }
 
@@ -97,7 +97,7 @@ namespace SynchronizationLogic.Synchronization
             if ((DateTime.Now - lastSyncProcess).TotalHours > 6)
             {
                 var existingCurrencies = _contextFM.FM_Currencies
-                    .Select(currency => new { currency.Z_CodigoDivisa, currency.Z_FactorCambio, currency.SyncProcessId })
+                    .Select(currency => new { currency.Z_CodigoDivisa, currency.Z_FactorCambio, currency.SyncProcessId, currency.Guid_Id })
                     .ToList();
 
                 var sageCurrencies = (from divisasDescripcion in _contextSage.DivisasDescripciones
@@ -172,7 +172,8 @@ namespace SynchronizationLogic.Synchronization
 
                             bool isNew = record.ExistingCurrency == null;
                             DivisasDescripciones divisa = record.Divisas;
-                            FM_Currencies existingCurrency = record.ExistingCurrency;
+                            Guid existingGuid = isNew ? Guid.Empty : (Guid)record.ExistingCurrency.Guid_Id;
+                            FM_Currencies existingCurrency = isNew ? null : _contextFM.FM_Currencies.FirstOrDefault(c => c.Guid_Id == existingGuid);
 
                             FM_Currencies FMCurrency = this.MapSageToSyncTable(divisa, existingCurrency, sageCurrency);
                             FMCurrency.SyncProcessId = IdProcesoIME;
@@ -196,6 +197,7 @@ namespace SynchronizationLogic.Synchronization
                         {
                             string id = $"PrepareDataToSync {ENTITY_NAME} Error";
                             OnEntityErrorMessage(ex, id);
+                            ClearFMContext();
                         }
                     }
                     currentIndex += ENTITY_BATCH;
