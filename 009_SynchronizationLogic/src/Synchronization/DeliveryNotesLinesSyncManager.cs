@@ -37,7 +37,7 @@ namespace SynchronizationLogic.Synchronization
         {
             var lastChange = _contextSage.CabeceraAlbaranCliente_Sync.AsNoTracking()
                 .Where(sync => sync.CodigoEmpresa == _codigoEmpresa && sync.sysFechaRegistro <= DateTime.Now)
-                .Max(s => s.sysFechaRegistro);
+                .Max(s => (DateTime?)s.sysFechaRegistro);
             // Max over an empty set gives null. In that case MinValue is returned, which makes
             // every change count as newer.
             return lastChange == null ? DateTime.MinValue : (DateTime)lastChange;
