@@ -576,6 +576,7 @@ namespace SynchronizationLogic.Synchronization
                 .AsNoTracking()
                 .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false)
                 .Select(row => row.SageId)
+                .Distinct()
                 .ToDictionary(id => id, id => DateTime.Now);
 
             foreach (var item in reSyncLogByGUID)
