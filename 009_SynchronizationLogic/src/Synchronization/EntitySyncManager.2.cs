@@ -26,12 +26,11 @@ namespace SynchronizationLogic.Synchronization
         public bool CheckSageId(Guid IdProcesoIME)
         {
             var result = true;
-            // This is the batch size for every entity. It is also the largest count the stall
-            // check below can compare.
+            // This is the batch size for every entity.
             var take = 500;
             var hasNext = true;
-            // This holds the size of the previous batch. Each loop stops when a batch is empty or
-            // when it is the same size as the batch before it.
+            // This holds the number of pending rows seen on the previous pass. Each loop stops when
+            // a batch is empty or when that number has not dropped since the pass before it.
             var lastCount = 0;
 
             try
@@ -58,15 +57,15 @@ namespace SynchronizationLogic.Synchronization
                                 // break follows after the loop.
                                 break;
                             }
-                            // Two batches in a row of the same size are taken as no progress, and
-                            // the loop is left with a warning. For example, 500 then 120 then 120
-                            // stops with "120 can't be updated". This comparison also holds for
-                            // two full batches of 500.
-                            if (accounts.Count == lastCount){
+                            // Two passes in a row with the same number of pending rows are taken as
+                            // no progress, and the loop is left with a warning. For example, 620
+                            // then 120 then 120 pending stops with "120 can't be updated".
+                            var pendingCount = _contextFM.FM_Accounts.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount){
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Accounts, lastCount));
                                 break;
                             }
-                            lastCount = accounts.Count;
+                            lastCount = pendingCount;
 
                             // Only codes that appear in this batch are sent to the ERP query, so
                             // the Contains list has at most 500 entries.
@@ -106,12 +105,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (contacts.Count == lastCount)
+                            var pendingCount = _contextFM.FM_Contacts.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Contacts, lastCount));
                                 break;
                             }
-                            lastCount = contacts.Count;
+                            lastCount = pendingCount;
 
                             // The client codes and the positions are filtered separately. The
                             // query can therefore return pairs that are not in this batch. Those
@@ -151,12 +151,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (products.Count == lastCount)
+                            var pendingCount = _contextFM.FM_Products.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Products, lastCount));
                                 break;
                             }
-                            lastCount = products.Count;
+                            lastCount = pendingCount;
 
                             // Products are matched on the article code within the company.
                             var codigoArt = products.Select(a => a.CodigoArticulo).Distinct().ToList();
@@ -188,12 +189,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (invoices.Count == lastCount)
+                            var pendingCount = _contextFM.FM_Invoices.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Invoices, lastCount));
                                 break;
                             }
-                            lastCount = invoices.Count;
+                            lastCount = pendingCount;
 
                             // Invoices are grouped by fiscal year so that each ERP query filters
                             // on a single year. The cast to short matches the type used in the ERP
@@ -263,12 +265,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (invoiceLines.Count == lastCount)
+                            var pendingCount = _contextFM.FM_InvoicesLines.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.InvoicesLines, lastCount));
                                 break;
                             }
-                            lastCount = invoiceLines.Count;
+                            lastCount = pendingCount;
 
                             // Lines need no ERP lookup. The stored LineasPosicion is copied into
                             // SageId. A line whose LineasPosicion is Guid.Empty therefore stays in
@@ -298,12 +301,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (quotes.Count == lastCount)
+                            var pendingCount = _contextFM.FM_Quotes.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Quotes, lastCount));
                                 break;
                             }
-                            lastCount = quotes.Count;
+                            lastCount = pendingCount;
 
                             // Quotes are grouped by the offer year without a cast, unlike invoices
                             // and delivery notes.
@@ -370,12 +374,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (quoteLines.Count == lastCount)
+                            var pendingCount = _contextFM.FM_QuotesLines.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.QuotesLines, lastCount));
                                 break;
                             }
-                            lastCount = quoteLines.Count;
+                            lastCount = pendingCount;
 
                             // Quote lines copy LineasPosicion into SageId, in the same way as
                             // invoice lines.
@@ -404,12 +409,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (deliveryNotes.Count == lastCount)
+                            var pendingCount = _contextFM.FM_DeliveryNotes.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.DeliveryNotes, lastCount));
                                 break;
                             }
-                            lastCount = deliveryNotes.Count;
+                            lastCount = pendingCount;
 
                             // Delivery notes follow the invoice pattern. They are grouped by year
                             // cast to short, then matched in memory on series and number.
@@ -471,12 +477,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (deliveryNotesLines.Count == lastCount)
+                            var pendingCount = _contextFM.FM_DeliveryNotesLines.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.DeliveryNotesLines, lastCount));
                                 break;
                             }
-                            lastCount = deliveryNotesLines.Count;
+                            lastCount = pendingCount;
 
                             // Delivery note lines take SageId from LineasPosicion without looking
                             // anything up in the ERP.
@@ -505,12 +512,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (rates.Count == lastCount)
+                            var pendingCount = _contextFM.FM_Rates.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Rates, lastCount));
                                 break;
                             }
-                            lastCount = rates.Count;
+                            lastCount = pendingCount;
 
                             // Rates are matched on the Tarifa code within the company.
                             var codigoRate = rates.Select(a => a.Tarifa).Distinct().ToList();
@@ -548,12 +556,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (families.Count == lastCount)
+                            var pendingCount = _contextFM.FM_Families.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Families, lastCount));
                                 break;
                             }
-                            lastCount = families.Count;
+                            lastCount = pendingCount;
 
                             var codigoFamilia = families.Select(a => a.CodigoFamilia).Distinct().ToList();
                             // Only ERP rows whose subfamily code equals PARENT_FAMILY are read.
@@ -594,12 +603,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (subFamilies.Count == lastCount)
+                            var pendingCount = _contextFM.FM_SubFamilies.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.SubFamilies, lastCount));
                                 break;
                             }
-                            lastCount = subFamilies.Count;
+                            lastCount = pendingCount;
 
                             // Subfamilies are keyed by the pair of family code and subfamily code.
                             var codigoFamilia = subFamilies.Select(a => new { a.CodigoFamilia, a.CodigoSubfamilia }).Distinct().ToList();
@@ -643,12 +653,13 @@ namespace SynchronizationLogic.Synchronization
                                 hasNext = false;
                                 break;
                             }
-                            if (users.Count == lastCount)
+                            var pendingCount = _contextFM.FM_Users.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Users, lastCount));
                                 break;
                             }
-                            lastCount = users.Count;
+                            lastCount = pendingCount;
 
                             // Sales reps are matched on the commission agent code within the
                             // company.
