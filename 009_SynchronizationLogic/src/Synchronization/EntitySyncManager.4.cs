@@ -394,8 +394,9 @@ namespace SynchronizationLogic.Synchronization
                     // The CRM country is fetched by its Id as a string, then matched to a Sage
                     // country through its ISO3 code.
                     var countryFM = _connector.GetCountryById("" + CountryId);
-                    var countrySage = _contextSage.Naciones.AsNoTracking().Where(country => country.NacionISO == countryFM.Iso3).FirstOrDefault();
-                    cachedSageCountries.Add(CountryId, countrySage.CodigoNacion);
+                    var countrySage = countryFM == null ? null : _contextSage.Naciones.AsNoTracking().Where(country => country.NacionISO == countryFM.Iso3).FirstOrDefault();
+                    if (countrySage != null)
+                        cachedSageCountries.Add(CountryId, countrySage.CodigoNacion);
                 }
                 if (cachedSageCountries.ContainsKey(CountryId))
                 {
@@ -403,7 +404,7 @@ namespace SynchronizationLogic.Synchronization
                 }
             }
 
-            // -1 is returned for a CountryId of zero or less.
+            // -1 is returned for a CountryId of zero or less, or one with no matching Sage country.
             return -1;
         }
 
@@ -414,8 +415,9 @@ namespace SynchronizationLogic.Synchronization
                 if (!cachedSageCountriesName.ContainsKey(CountryId))
                 {
                     var countryFM = _connector.GetCountryById("" + CountryId);
-                    var countrySage = _contextSage.Naciones.AsNoTracking().Where(country => country.NacionISO == countryFM.Iso3).FirstOrDefault();
-                    cachedSageCountriesName.Add(CountryId, countrySage.Nacion);
+                    var countrySage = countryFM == null ? null : _contextSage.Naciones.AsNoTracking().Where(country => country.NacionISO == countryFM.Iso3).FirstOrDefault();
+                    if (countrySage != null)
+                        cachedSageCountriesName.Add(CountryId, countrySage.Nacion);
                 }
 
                 if (cachedSageCountriesName.ContainsKey(CountryId))
@@ -434,8 +436,9 @@ namespace SynchronizationLogic.Synchronization
                 if (!cachedSageCountriesCode.ContainsKey(CountryId))
                 {
                     var countryFM = _connector.GetCountryById("" + CountryId);
-                    var countrySage = _contextSage.Naciones.AsNoTracking().Where(country => country.NacionISO == countryFM.Iso3).FirstOrDefault();
-                    cachedSageCountriesCode.Add(CountryId, countrySage.SiglaNacion);
+                    var countrySage = countryFM == null ? null : _contextSage.Naciones.AsNoTracking().Where(country => country.NacionISO == countryFM.Iso3).FirstOrDefault();
+                    if (countrySage != null)
+                        cachedSageCountriesCode.Add(CountryId, countrySage.SiglaNacion);
                 }
                 if (cachedSageCountriesCode.ContainsKey(CountryId))
                 {
@@ -443,7 +446,8 @@ namespace SynchronizationLogic.Synchronization
                 }
             }
 
-            // A CountryId of zero or less falls back to the default country code.
+            // A CountryId of zero or less, or one with no matching Sage country, falls back to the
+            // default country code.
             return DEFAULT_COUNTRY_CODE;
         }
 
