@@ -85,10 +85,9 @@ namespace SynchronizationLogic.Synchronization
                         short deliveryNoteKey = short.Parse(keyValues[1].ToString());
                         string dnSerieKey = keyValues[2].ToString();
                         int dnNumber = int.Parse(keyValues[3].ToString());
-                        // Delivery notes are checked against the same summary table and
-                        // invoice-year, series and number columns as invoice headers, so the keys
-                        // must be built the same way.
-                        return _contextSage.ResumenCliente.AsNoTracking().Where(i => i.CodigoEmpresa == groupKey && i.EjercicioFactura == deliveryNoteKey && i.SerieFactura == dnSerieKey && i.NumeroFactura == dnNumber).ToList().Count > 0;
+                        // Delivery notes are checked against their header by delivery-note year,
+                        // series and number, the keys their ExtId is built from.
+                        return _contextSage.CabeceraAlbaranCliente.AsNoTracking().Where(i => i.CodigoEmpresa == groupKey && i.EjercicioAlbaran == deliveryNoteKey && i.SerieAlbaran == dnSerieKey && i.NumeroAlbaran == dnNumber).ToList().Count > 0;
                     case "DeliveryNotesLines":
                         short deliveryNoteLineKey = short.Parse(keyValues[1].ToString());
                         string dnlSerieKey = keyValues[2].ToString();
