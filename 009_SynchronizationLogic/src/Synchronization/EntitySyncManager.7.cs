@@ -25,6 +25,7 @@ namespace SynchronizationLogic.Synchronization
                 int processed = 0;
                 var parallelBlockSize = 250;
                 var batchLimit = 500;
+                var hasMoreRecords = false;
 
                 // IDs are handled in blocks of 250. This keeps each Contains list, which becomes
                 // an IN clause in the query, at a bounded size.
@@ -120,7 +121,10 @@ namespace SynchronizationLogic.Synchronization
                     // more, so a call marks at least two full blocks when both match 250 rows
                     // each. The remaining IDs are left for later calls.
                     if (processed >= batchLimit)
+                    {
+                        hasMoreRecords = i + parallelBlockSize < lstIDs.Count;
                         break;
+                    }
 
                 }
 
@@ -132,7 +136,7 @@ namespace SynchronizationLogic.Synchronization
                 return new AddonTaskResult
                 {
                     TotalEntities = lstIDs.Count,
-                    HasMoreRecords = (lstIDs.Count > processed && processed == batchLimit),
+                    HasMoreRecords = hasMoreRecords,
                     EntitiesAfected = processed,
                     Status = AddonTaskStatus.Success,
                     Message = "ReSyncEntity result: ok"
