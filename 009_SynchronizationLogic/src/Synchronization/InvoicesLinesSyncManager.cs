@@ -176,7 +176,9 @@ namespace SynchronizationLogic.Synchronization
             //Preload invoice updates for a fast lookup later. Id invoice -> last modified date
             Dictionary<Guid, DateTime> invoiceModified = _contextSage.CabeceraAlbaranCliente_Sync.AsNoTracking()
                 .Where(sync => sync.CodigoEmpresa == _codigoEmpresa && sync.sysFechaRegistro > lastSyncProcess && sync.sysTipoAccionRegistro == "U")
-                .ToDictionary(sync => sync.sysGuidRegistro, sync => sync.sysFechaRegistro);
+                .GroupBy(sync => sync.sysGuidRegistro)
+                .Select(g => new { Key = g.Key, Last = g.Max(s => s.sysFechaRegistro) })
+                .ToDictionary(g => g.Key, g => g.Last);
 
             //Now preload refresh requests for faster lookup later. Id invoice -> last modified date
             Dictionary<Guid, DateTime> refreshLinesInvoice = _contextFM.FM_InvoicesLines.AsNoTracking()
@@ -730,9 +732,9 @@ namespace SynchronizationLogic.Synchronization
             bool res = true;
             //Get the invoice in the fm database
             FM_InvoicesLines invoiceLine = entity as GalteRia.FM_InvoicesLines;
-            // Sage is matched on invoice year, series and number against the sync row's
+            // Sage is matched on delivery-note year, series and number against the sync row's
             // delivery-note fields, together with order and LineasPosicion.
-            LineasAlbaranCliente sageExistingInvoiceLine = _contextSage.LineasAlbaranCliente.FirstOrDefault(a => a.CodigoEmpresa == invoiceLine.CodigoEmpresa && a.EjercicioFactura == invoiceLine.EjercicioAlbaran && a.SerieFactura == invoiceLine.SerieAlbaran && a.NumeroFactura == invoiceLine.NumeroAlbaran && a.Orden == invoiceLine.Orden && a.LineasPosicion == invoiceLine.LineasPosicion);
+            LineasAlbaranCliente sageExistingInvoiceLine = _contextSage.LineasAlbaranCliente.FirstOrDefault(a => a.CodigoEmpresa == invoiceLine.CodigoEmpresa && a.EjercicioAlbaran == invoiceLine.EjercicioAlbaran && a.SerieAlbaran == invoiceLine.SerieAlbaran && a.NumeroAlbaran == invoiceLine.NumeroAlbaran && a.Orden == invoiceLine.Orden && a.LineasPosicion == invoiceLine.LineasPosicion);
             // A deleted line with no Sage match leaves res true and is not marked as synced.
             if(invoiceLine.dateDeleted != null)
             {
