@@ -519,13 +519,14 @@ public class ProductsSyncManager : EntitySyncManager, IFMEntitySync<FM_Products>
         else
         {
             destination.Description = source.DescripcionArticulo;
+            destination.Z_DescripcionLineaArticuloSage200 = null;
         }
 
         destination.CodigoArticulo = source.CodigoArticulo;
         // When the description is over 50 characters, the overflow set above is kept and
         // DescripcionLinea is appended after a space, capped at 250. Example: a 70-character
         // description gives a 50-character Description and 20 characters + " " + line text here.
-        // Otherwise the value already on the row is kept in front.
+        // Otherwise only the space and the line text are stored.
         destination.Z_DescripcionLineaArticuloSage200 = TruncateString(destination.Z_DescripcionLineaArticuloSage200 + " " + source.DescripcionLinea, 250);
         destination.Z_Descripcion2ArticuloSage200 = source.Descripcion2Articulo;
         destination.Z_ComentarioArticuloSage200 = TruncateString(source.ComentarioArticulo, 250);
