@@ -210,11 +210,11 @@ namespace SynchronizationLogic.Synchronization
             // configured start of 2020 scans only 2022 up to the current year.
             if (firstYear < lastSyncProcess.Year) firstYear = lastSyncProcess.Year;
 
-            // Only change-log rows whose action contains "U" count as updates here; ToDictionary
-            // throws if the log holds two such rows for one quote, and that exception is not
-            // caught in this method.
+            // Only change-log rows whose action contains "U" count as updates here; when the log
+            // holds several such rows for one quote, the latest date is kept.
             Dictionary<Guid, DateTime> lastQuoteSync = _contextSage.CabeceraOfertaCliente_Sync.AsNoTracking()
-                .Where(sync => sync.CodigoEmpresa == _codigoEmpresa && sync.sysFechaRegistro > lastSyncProcess && sync.sysTipoAccionRegistro.Contains("U")).ToDictionary(sync => sync.sysGuidRegistro, sync => sync.sysFechaRegistro);
+                .Where(sync => sync.CodigoEmpresa == _codigoEmpresa && sync.sysFechaRegistro > lastSyncProcess && sync.sysTipoAccionRegistro.Contains("U"))
+                .GroupBy(sync => sync.sysGuidRegistro).Select(g => new { g.Key, Last = g.Max(sync => sync.sysFechaRegistro) }).ToDictionary(g => g.Key, g => g.Last);
             // Rows flagged for resync are stamped with the current time so they win the date
             // comparison below and are remapped even when accounting recorded no update since the
             // last run.
@@ -284,6 +284,7 @@ namespace SynchronizationLogic.Synchronization
                         catch (Exception ex)
                         {
                             OnEntityErrorMessage(ex, $"PrepareDataToSync {ENTITY_NAME} Error: IdOfertaCli '{sageId}'");
+                            foreach (var entry in _contextFM.ChangeTracker.Entries().Where(e => e.State != EntityState.Unchanged).ToList()) entry.State = EntityState.Detached;
                             continue;
                         }
                     }
@@ -855,6 +856,7 @@ namespace SynchronizationLogic.Synchronization
                 {
                     OnEntityErrorMessage(dbEx, "CreateQuote EntityValidationError");
                     transaction.Rollback();
+                    foreach (var entry in _contextSage.ChangeTracker.Entries<TmpIME_CabeceraDocumento>().Where(e => e.State == EntityState.Added).ToList()) entry.State = EntityState.Detached;
                     quote.ErrorCode = 401;
                     string message = string.Empty;
                     // All validation failures are joined one per line, for example "Property: X
@@ -874,6 +876,7 @@ namespace SynchronizationLogic.Synchronization
                 {
                     OnEntityErrorMessage(ex, "CreateQuote Error");
                     transaction.Rollback();
+                    foreach (var entry in _contextSage.ChangeTracker.Entries<TmpIME_CabeceraDocumento>().Where(e => e.State == EntityState.Added).ToList()) entry.State = EntityState.Detached;
                     quote.ErrorCode = 401;
                     quote.ErrorMessage = ex.Message;
                     _contextFM.SaveChanges();
