@@ -225,9 +225,9 @@ namespace SynchronizationLogic.Synchronization
             // MarkUnreferencedEntities above is treated as existing rather than recreated.
             var fmRates = _contextFM.FM_Rates.AsNoTracking().Where(row => row.CodigoEmpresa == _codigoEmpresa && row.deleted == false).Select(row => row.SageId).ToHashSet();
             IQueryable<Guid> sageRates = _contextSage.Tarifas.AsNoTracking().Where(row => row.CodigoEmpresa == _codigoEmpresa).Select(row => row.IdTarifa);
-            // Keyed by record guid, so ToDictionary throws if the sync log holds two matching rows
-            // for one rate after lastSyncProcess.
-            Dictionary<Guid, DateTime> SageModifiedRates = _contextSage.Tarifas_Sync.AsNoTracking().Where(row => row.sysFechaRegistro > lastSyncProcess && (row.sysTipoAccionRegistro.Contains("U") || row.sysTipoAccionRegistro.Contains("I"))).ToDictionary(row => row.sysGuidRegistro, row => row.sysFechaRegistro);
+            // Keyed by record guid; when the sync log holds several matching rows for one rate
+            // after lastSyncProcess, the latest date is kept.
+            Dictionary<Guid, DateTime> SageModifiedRates = _contextSage.Tarifas_Sync.AsNoTracking().Where(row => row.sysFechaRegistro > lastSyncProcess && (row.sysTipoAccionRegistro.Contains("U") || row.sysTipoAccionRegistro.Contains("I"))).GroupBy(row => row.sysGuidRegistro).Select(g => new { g.Key, LastDate = g.Max(r => r.sysFechaRegistro) }).ToDictionary(row => row.Key, row => row.LastDate);
             // Rates still flagged for resync are merged in with DateTime.Now, so a row whose last
             // push did not complete is prepared again even without a new Sage change.
             var ratesNoSyncFM = _contextFM.FM_Rates.AsNoTracking().Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false).Select(row => row.SageId).ToDictionary(row => row, id => DateTime.Now);
