@@ -423,7 +423,7 @@ namespace SynchronizationLogic.Synchronization
 
                 List<FM_Families> families = _contextFM.FM_Families
                     .AsNoTracking()
-                    .Where(f => destination.CodigoFamilia.Equals(f.CodigoFamilia))
+                    .Where(f => f.CodigoEmpresa == destination.CodigoEmpresa && f.Id != null && destination.CodigoFamilia.Equals(f.CodigoFamilia))
                     .ToList();
 
                 if (families.Count() > 0)
@@ -580,7 +580,7 @@ namespace SynchronizationLogic.Synchronization
         public override bool UpdateSageLastSynced<T>(T entity)
         {
             bool result = false;
-            FM_Families familyFM = entity as FM_Families;
+            FM_SubFamilies familyFM = entity as FM_SubFamilies;
 
             if (familyFM != null)
             {
