@@ -121,6 +121,7 @@ namespace SynchronizationLogic.Synchronization
                 // fails here at run time.
                 listPagination = listToProcess.OrderBy(
                                 row => ((dynamic)row).Usuarios.CodigoComisionista)
+                                .ThenBy(row => ((dynamic)row).SysFechaRegistro)
                                 .Skip(currentIndex)
                                 .Take(ENTITY_BATCH)
                                 .ToList();
@@ -165,6 +166,10 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, $"PrepareDataToSync {ENTITY_NAME} Error: IdComisionista '{sageId}'");
+                        foreach (var entry in _contextFM.ChangeTracker.Entries().Where(e => e.State != EntityState.Unchanged).ToList())
+                        {
+                            entry.State = EntityState.Detached;
+                        }
                     }
                 }
 
@@ -326,11 +331,11 @@ namespace SynchronizationLogic.Synchronization
             var userFM = entity as FM_Users;
             if (userFM != null)
             {
-                // Takes the first log row for the agent with no ordering, so with several log rows
-                // the date chosen is not fixed.
+                // Takes the newest log row for the agent.
                 DateTime? newDate = _contextSage.Comisionistas_Sync.AsNoTracking().Where(
                                             row => row.CodigoEmpresa == userFM.CodigoEmpresa
                                                 && row.sysGuidRegistro == userFM.SageId)
+                                    .OrderByDescending(row => row.sysFechaRegistro)
                                     .Select(row => row.sysFechaRegistro).FirstOrDefault();
                 // Future or empty dates are not stored as the last Sage update, matching the
                 // filter in GetLastChange.
@@ -431,8 +436,7 @@ namespace SynchronizationLogic.Synchronization
             if (destination == null)
             {
                 sql.CodigoEmpresa = _codigoEmpresa;
-                // The code is taken from pending import rows first and from existing agents only
-                // when none are pending.
+                // The code follows the highest of the pending import rows and the existing agents.
                 sql.CodigoComisionista = GetNextUser(_codigoEmpresa);
             }
             else
@@ -492,6 +496,7 @@ namespace SynchronizationLogic.Synchronization
 
             using (var transaction = _contextSage.Database.BeginTransaction())
             {
+                bool committed = false;
                 try
                 {
                     // Sets the session date format to month-day-year before the import rows are
@@ -505,6 +510,7 @@ namespace SynchronizationLogic.Synchronization
 
                     _contextSage.SaveChanges();
                     transaction.Commit();
+                    committed = true;
 
                     // The agent code is copied back only after the ERP commit, and the staged user
                     // is saved separately, outside that transaction.
@@ -517,7 +523,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (Exception ex)
                 {
                     OnEntityErrorMessage(ex, "CreateUser Error");
-                    transaction.Rollback();
+                    if (!committed) transaction.Rollback();
                     user.ErrorCode = 401; //Io error
                     user.ErrorMessage = ex.Message;
                 }
@@ -529,15 +535,16 @@ namespace SynchronizationLogic.Synchronization
         {
             int? result = _contextSage.TmpIME_Comisionistas.AsNoTracking()
                     .Where(usuarios => usuarios.CodigoEmpresa == CodigoEmpresa)
-                    .Max(usuarios => usuarios.CodigoComisionista);
+                    .Max(usuarios => (int?)usuarios.CodigoComisionista);
 
-            // No pending import rows (or a maximum of 0) falls back to the existing agents; with
+            // The higher of the pending import rows and the existing agents is used; with
             // neither, the first code is 1.
-            if ((result ?? 0) == 0)
-            {
-                result = _contextSage.Comisionistas.AsNoTracking()
+            int? existingMax = _contextSage.Comisionistas.AsNoTracking()
                                               .Where(usuarios => usuarios.CodigoEmpresa == CodigoEmpresa)
-                                              .Max(usuarios => usuarios.CodigoComisionista);
+                                              .Max(usuarios => (int?)usuarios.CodigoComisionista);
+            if ((existingMax ?? 0) > (result ?? 0))
+            {
+                result = existingMax;
             }
             return (int)(result ?? 0) + 1;
         }
@@ -556,10 +563,9 @@ namespace SynchronizationLogic.Synchronization
                         var newUser = MapToSageTable(IdProcesoIME, user, existingUser);
                         newUser.TipoImportacionIME = (byte)Constants.SageIMEActions.Update;
 
-                        // Added to the context only; nothing in this method saves it, so the
-                        // commit writes nothing and the row waits for a later SaveChanges on the
-                        // ERP context.
+                        // Saved inside the transaction so the commit writes it.
                         _contextSage.TmpIME_Comisionistas.Add(newUser);
+                        _contextSage.SaveChanges();
 
                         transaction.Commit();
 
@@ -591,8 +597,9 @@ namespace SynchronizationLogic.Synchronization
                         var newUser = MapToSageTable(IdProcesoIME, user, existingUser);
                         newUser.TipoImportacionIME = (byte)Constants.SageIMEActions.Delete;
 
-                        // Added but not saved here, as in UpdateUser.
+                        // Saved inside the transaction, as in UpdateUser.
                         _contextSage.TmpIME_Comisionistas.Add(newUser);
+                        _contextSage.SaveChanges();
 
                         transaction.Commit();
 
