@@ -985,13 +985,12 @@ namespace SynchronizationLogic.Synchronization
             bool res = false;
             using (var scope = _contextSage.Database.BeginTransaction())
             {
-                TmpIME_ClientesProveedores cliente = null;
                 try
                 {
                     // The session date format is set to month-day-year before the insert, inside
                     // the same transaction.
                     _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
-                    cliente = MapToSageTable(IdProcesoIME, account, null);
+                    TmpIME_ClientesProveedores cliente = MapToSageTable(IdProcesoIME, account, null);
                     // Import type 0 is used for creation. Update uses 2 and deletion uses 1.
                     cliente.TipoImportacionIME = 0;
                     _contextSage.TmpIME_ClientesProveedores.Add(cliente);
@@ -1006,8 +1005,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (System.Data.Entity.Validation.DbEntityValidationException ex)
                 {
                     OnEntityErrorMessage(ex, "CreateAccount EntityValidationError");
-                    scope.Rollback();
-                    if (cliente != null) _contextSage.Entry(cliente).State = System.Data.Entity.EntityState.Detached;
+                    RollbackSageChanges(scope);
                     // Both kinds of failure store code 401 on the account. Validation failures
                     // list every property error, one per line.
                     account.ErrorCode = 401;
@@ -1025,8 +1023,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (Exception ex)
                 {
                     OnEntityErrorMessage(ex, "CreateAccount Error");
-                    scope.Rollback();
-                    if (cliente != null) _contextSage.Entry(cliente).State = System.Data.Entity.EntityState.Detached;
+                    RollbackSageChanges(scope);
                     account.ErrorCode = 401;
                     account.ErrorMessage = ex.Message;
                     _contextFM.SaveChanges();
@@ -1093,7 +1090,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (System.Data.Entity.Validation.DbEntityValidationException ex)
                     {
                         OnEntityErrorMessage(ex, "UpdateAccount EntityValidationError");
-                        scope.Rollback();
+                        RollbackSageChanges(scope);
                         account.ErrorCode = 401;
                         String errorMessage = String.Empty;
                         foreach (var eve in ex.EntityValidationErrors)
@@ -1109,7 +1106,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, "UpdateAccount Error");
-                        scope.Rollback();
+                        RollbackSageChanges(scope);
                         account.ErrorCode = 401;
                         account.ErrorMessage = ex.Message;
                         _contextFM.SaveChanges();
@@ -1143,7 +1140,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, "DeleteAccount Error");
-                        scope.Rollback();
+                        RollbackSageChanges(scope);
                         account.ErrorCode = 401;
                         account.ErrorMessage = ex.Message;
                         _contextFM.SaveChanges();

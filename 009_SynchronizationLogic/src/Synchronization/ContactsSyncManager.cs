@@ -791,8 +791,7 @@ namespace SynchronizationLogic.Synchronization
                         _contextSage.TmpIME_Contactos.Add(contactSage);
                         _contextSage.SaveChanges();
                         // Committed before the staging row is saved. A failure in the FM save then
-                        // goes to the catch block, which rolls back an already committed
-                        // transaction.
+                        // goes to the catch block, with nothing left to roll back.
                         chargeOperationTransaction.Commit();
 
                         //Update contact keys from the generated Sage import row
@@ -809,7 +808,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (System.Data.Entity.Validation.DbEntityValidationException e)
                 {
                     this.OnEntityErrorMessage(e, "CreateContact EntityValidationError");
-                    chargeOperationTransaction.Rollback();
+                    RollbackSageChanges(chargeOperationTransaction);
 
                     contact.ErrorCode = 401;
                     var entityErrors = string.Empty;
@@ -826,7 +825,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (Exception e)
                 {
                     this.OnEntityErrorMessage(e, "CreateContact Error");
-                    chargeOperationTransaction.Rollback();
+                    RollbackSageChanges(chargeOperationTransaction);
 
                     contact.ErrorCode = 401;
                     contact.ErrorMessage = e.Message;
@@ -884,7 +883,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (System.Data.Entity.Validation.DbEntityValidationException e)
                     {
                         this.OnEntityErrorMessage(e, "UpdateContact EntityValidationError");
-                        chargeOperationTransaction.Rollback();
+                        RollbackSageChanges(chargeOperationTransaction);
 
                         contact.ErrorCode = 401;
                         var entityErrors = string.Empty;
@@ -901,7 +900,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception e)
                     {
                         this.OnEntityErrorMessage(e, "UpdateContact Error");
-                        chargeOperationTransaction.Rollback();
+                        RollbackSageChanges(chargeOperationTransaction);
 
                         contact.ErrorCode = 401;
                         contact.ErrorMessage = e.Message;
@@ -936,7 +935,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception e)
                     {
                         this.OnEntityErrorMessage(e, "DeleteContact Error");
-                        chargeOperationTransaction.Rollback();
+                        RollbackSageChanges(chargeOperationTransaction);
 
                         contact.ErrorCode = 401;
                         contact.ErrorMessage = e.Message;

@@ -1047,7 +1047,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (Exception ex)
                 {
                     OnEntityErrorMessage(ex, $"CreateDeliveryNote Error");
-                    transaction.Rollback();
+                    RollbackSageChanges(transaction);
 
                     // Queueing failures are stored with code 401 and the exception text, so the
                     // row carries the error until the next successful mapping clears it.
@@ -1106,7 +1106,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, $"UpdateDeliveryNote Error");
-                        transaction.Rollback();
+                        RollbackSageChanges(transaction);
 
                         deliveryNote.ErrorCode = 401;
                         deliveryNote.ErrorMessage = ex.Message;
@@ -1141,7 +1141,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, $"DeleteDeliveryNote Error");
-                        transaction.Rollback();
+                        RollbackSageChanges(transaction);
 
                         deliveryNote.ErrorCode = 401;
                         deliveryNote.ErrorMessage = ex.Message;

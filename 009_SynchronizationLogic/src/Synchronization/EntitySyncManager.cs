@@ -499,5 +499,20 @@ namespace SynchronizationLogic.Synchronization
             }
             return true;
         }
+
+        public void RollbackSageChanges(DbContextTransaction transaction)
+        {
+            // A transaction already committed, when the sync table's save failed after it, has
+            // nothing left to roll back. Rows a failed save left added, changed or removed are
+            // detached, so later saves on the shared Sage context do not send them again.
+            if (transaction.UnderlyingTransaction.Connection != null)
+            {
+                transaction.Rollback();
+            }
+            foreach (var entry in this._contextSage.ChangeTracker.Entries().Where(e => e.State != EntityState.Unchanged).ToList())
+            {
+                entry.State = EntityState.Detached;
+            }
+        }
     }
 }

@@ -807,7 +807,7 @@ namespace SynchronizationLogic.Synchronization
                 {
                     //Aborbing the error elsewhere
                     OnEntityErrorMessage(e, $"CreateInvoiceLine Error");
-                    transaction.Rollback();
+                    RollbackSageChanges(transaction);
 
                     // Import failures are stored as code 401 with the exception message, and res
                     // stays false.
@@ -893,7 +893,7 @@ namespace SynchronizationLogic.Synchronization
                     {
                         //Aborbing the error elsewhere
                         OnEntityErrorMessage(e, $"UpdateInvoiceLine Error");
-                        transaction.Rollback();
+                        RollbackSageChanges(transaction);
 
                         invoice.ErrorCode = 401;
                         invoice.ErrorMessage = e.Message;
@@ -933,7 +933,7 @@ namespace SynchronizationLogic.Synchronization
                     {
                         //Aborbing the error elsewhere
                         OnEntityErrorMessage(e, $"DeleteInvoiceLine Error");
-                        transaction.Rollback();
+                        RollbackSageChanges(transaction);
 
                         invoice.ErrorCode = 401;
                         invoice.ErrorMessage = e.Message;

@@ -960,8 +960,7 @@ namespace SynchronizationLogic.Synchronization
 
                         _contextSage.SaveChanges();
                         // Sage is committed before the cache row is updated. If the FM save then
-                        // fails, the staged Sage row remains and the catch tries to roll back a
-                        // committed transaction.
+                        // fails, the staged Sage row remains.
                         transactionSage.Commit();
                         // Update QuoteLine position in the FM cache table (it was not created yet with the full primary key)
                         quoteLine.CodigoEmpresa = tmpLineDoc.CodigoEmpresa;
@@ -979,7 +978,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (DbEntityValidationException dbValEx)
                 {
                     OnEntityErrorMessage(dbValEx, "CreateQuoteLine EntityValidationError");
-                    transactionSage.Rollback();
+                    RollbackSageChanges(transactionSage);
                     // Import failures are stored on the cache row with code 401 and the joined
                     // validation messages, one per line.
                     quoteLine.ErrorCode = 401;
@@ -997,7 +996,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (Exception ex)
                 {
                     OnEntityErrorMessage(ex, "CreateQuoteLine Error");
-                    transactionSage.Rollback();
+                    RollbackSageChanges(transactionSage);
                     quoteLine.ErrorCode = 401;
                     quoteLine.ErrorMessage = ex.Message;
                     _contextFM.SaveChanges();
@@ -1092,7 +1091,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (DbEntityValidationException dbValEx)
                     {
                         OnEntityErrorMessage(dbValEx, "UpdateQuoteLine EntityValidationError");
-                        transactionSage.Rollback();
+                        RollbackSageChanges(transactionSage);
                         quoteLine.ErrorCode = 401;
                         var errorMessage = string.Empty;
                         foreach (var validationErrors in dbValEx.EntityValidationErrors)
@@ -1108,7 +1107,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, "UpdateQuoteLine Error");
-                        transactionSage.Rollback();
+                        RollbackSageChanges(transactionSage);
                         quoteLine.ErrorCode = 401;
                         quoteLine.ErrorMessage = ex.Message;
                         _contextFM.SaveChanges();
@@ -1147,7 +1146,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, "DeleteQuoteLine Error");
-                        transactionSage.Rollback();
+                        RollbackSageChanges(transactionSage);
                         if (quoteLine != null)
                         {
                             // Delete failures use code 3, unlike the 401 used for imports.

@@ -855,8 +855,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (DbEntityValidationException dbEx)
                 {
                     OnEntityErrorMessage(dbEx, "CreateQuote EntityValidationError");
-                    transaction.Rollback();
-                    foreach (var entry in _contextSage.ChangeTracker.Entries<TmpIME_CabeceraDocumento>().Where(e => e.State == EntityState.Added).ToList()) entry.State = EntityState.Detached;
+                    RollbackSageChanges(transaction);
                     quote.ErrorCode = 401;
                     string message = string.Empty;
                     // All validation failures are joined one per line, for example "Property: X
@@ -875,8 +874,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (Exception ex)
                 {
                     OnEntityErrorMessage(ex, "CreateQuote Error");
-                    transaction.Rollback();
-                    foreach (var entry in _contextSage.ChangeTracker.Entries<TmpIME_CabeceraDocumento>().Where(e => e.State == EntityState.Added).ToList()) entry.State = EntityState.Detached;
+                    RollbackSageChanges(transaction);
                     quote.ErrorCode = 401;
                     quote.ErrorMessage = ex.Message;
                     _contextFM.SaveChanges();
@@ -913,7 +911,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (DbEntityValidationException dbEx)
                     {
                         OnEntityErrorMessage(dbEx, "UpdateQuote EntityValidationError");
-                        transaction.Rollback();
+                        RollbackSageChanges(transaction);
                         quote.ErrorCode = 401;
                         string message = string.Empty;
                         foreach (var validationErrors in dbEx.EntityValidationErrors)
@@ -930,7 +928,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, "UpdateQuote Error");
-                        transaction.Rollback();
+                        RollbackSageChanges(transaction);
                         quote.ErrorCode = 401;
                         quote.ErrorMessage = ex.Message;
                         _contextFM.SaveChanges();
@@ -978,7 +976,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, "DeleteQuote Error");
-                        transaction.Rollback();
+                        RollbackSageChanges(transaction);
                         if (quote != null)
                         {
                             quote.ErrorCode = (int)SyncProcessError.ErrorWhileSyncingProcess;

@@ -496,7 +496,6 @@ namespace SynchronizationLogic.Synchronization
 
             using (var transaction = _contextSage.Database.BeginTransaction())
             {
-                bool committed = false;
                 try
                 {
                     // Sets the session date format to month-day-year before the import rows are
@@ -510,7 +509,6 @@ namespace SynchronizationLogic.Synchronization
 
                     _contextSage.SaveChanges();
                     transaction.Commit();
-                    committed = true;
 
                     // The agent code is copied back only after the ERP commit, and the staged user
                     // is saved separately, outside that transaction.
@@ -523,7 +521,7 @@ namespace SynchronizationLogic.Synchronization
                 catch (Exception ex)
                 {
                     OnEntityErrorMessage(ex, "CreateUser Error");
-                    if (!committed) transaction.Rollback();
+                    RollbackSageChanges(transaction);
                     user.ErrorCode = 401; //Io error
                     user.ErrorMessage = ex.Message;
                 }
@@ -574,7 +572,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, "UpdateUser Error");
-                        transaction.Rollback();
+                        RollbackSageChanges(transaction);
                         user.ErrorCode = 401; //Io error
                         user.ErrorMessage = ex.Message;
                     }
@@ -608,7 +606,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, "DeleteUser Error");
-                        transaction.Rollback();
+                        RollbackSageChanges(transaction);
                         user.ErrorCode = 401; //Io error
                         user.ErrorMessage = ex.Message;
                     }
