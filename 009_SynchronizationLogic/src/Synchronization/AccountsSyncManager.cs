@@ -212,7 +212,7 @@ namespace SynchronizationLogic.Synchronization
             // Update dictionary only with missing items
             foreach (var item in _contextFM.FM_Accounts.AsNoTracking()
                 .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false)
-                .Select(row => row.SageId).ToDictionary(row => row, id => DateTime.Now))
+                .Select(row => row.SageId).Distinct().ToDictionary(row => row, id => DateTime.Now))
             {
                 // Real Sage change timestamps take priority. Only rows flagged Z_ReSync with no
                 // Sage change get DateTime.Now, so they always pass the timestamp test below.

@@ -162,6 +162,7 @@ namespace SynchronizationLogic.Synchronization
                         && row.Z_ReSync == true
                         && row.deleted == false)
                 .Select(row => row.SageId)
+                .Distinct()
                 .ToDictionary(row => row, row => DateTime.Now);
 
             foreach (var kvp in rows_requiring_resync)

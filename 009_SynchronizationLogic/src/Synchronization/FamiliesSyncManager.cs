@@ -309,7 +309,7 @@ namespace SynchronizationLogic.Synchronization
             var childrenList = _contextFM.FM_Families
                 .AsNoTracking()
                 .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false)
-                .Select(row => row.SageId)
+                .Select(row => row.SageId).Distinct()
                 .ToDictionary(row => row, row => DateTime.Now);
 
             // Only keys missing from the Sage change log are added, so a logged Sage date takes

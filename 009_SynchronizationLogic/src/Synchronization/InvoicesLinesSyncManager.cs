@@ -184,7 +184,7 @@ namespace SynchronizationLogic.Synchronization
             Dictionary<Guid, DateTime> refreshLinesInvoice = _contextFM.FM_InvoicesLines.AsNoTracking()
                  .Where(row => row.CodigoEmpresa == _codigoEmpresa && 
                         row.Z_ReSync == true && row.deleted == false)
-                 .Select(row => row.LineasPosicion)
+                 .Select(row => row.LineasPosicion).Distinct()
                  .ToDictionary(id => id, id => DateTime.Now);
 
             OnEntityMessage("Processing PrepareDataToSync " + ENTITY_NAME);

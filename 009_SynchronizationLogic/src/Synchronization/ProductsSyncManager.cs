@@ -255,7 +255,7 @@ public class ProductsSyncManager : EntitySyncManager, IFMEntitySync<FM_Products>
         // Use AsNoTracking() to avoid adding 150K entities into memory
         foreach (var reSync in
             _contextFM.FM_Products.AsNoTracking().Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false)
-            .Select(row => row.SageId)
+            .Select(row => row.SageId).Distinct()
             .ToDictionary(row => row, id => DateTime.Now))
         {
             // The Sage change log wins over the resync flag. A product flagged for resync with no

@@ -182,7 +182,7 @@ namespace SynchronizationLogic.Synchronization
             var quotesLinesToResyncSageId = _contextFM.FM_QuotesLines
                     .AsNoTracking()
                     .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false)
-                    .Select(row => row.LineasPosicion)
+                    .Select(row => row.LineasPosicion).Distinct()
                     .ToDictionary(id => id, id => DateTime.Now);
 
             OnEntityMessage("Processing PrepareDataToSync " + ENTITY_NAME);

@@ -218,7 +218,7 @@ namespace SynchronizationLogic.Synchronization
             // Rows flagged for resync are stamped with the current time so they win the date
             // comparison below and are remapped even when accounting recorded no update since the
             // last run.
-            Dictionary<Guid, DateTime> forcedQuoteSync = _contextFM.FM_Quotes.AsNoTracking().Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false).Select(row => row.SageId).ToDictionary(id => id, id => DateTime.Now);
+            Dictionary<Guid, DateTime> forcedQuoteSync = _contextFM.FM_Quotes.AsNoTracking().Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false).Select(row => row.SageId).Distinct().ToDictionary(id => id, id => DateTime.Now);
             // Forced entries overwrite any accounting change date for the same quote, so a flagged
             // quote always carries the current time into dtSageLastUpdate.
             foreach (var pair in forcedQuoteSync)

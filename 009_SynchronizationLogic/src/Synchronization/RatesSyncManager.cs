@@ -230,7 +230,7 @@ namespace SynchronizationLogic.Synchronization
             Dictionary<Guid, DateTime> SageModifiedRates = _contextSage.Tarifas_Sync.AsNoTracking().Where(row => row.sysFechaRegistro > lastSyncProcess && (row.sysTipoAccionRegistro.Contains("U") || row.sysTipoAccionRegistro.Contains("I"))).GroupBy(row => row.sysGuidRegistro).Select(g => new { g.Key, LastDate = g.Max(r => r.sysFechaRegistro) }).ToDictionary(row => row.Key, row => row.LastDate);
             // Rates still flagged for resync are merged in with DateTime.Now, so a row whose last
             // push did not complete is prepared again even without a new Sage change.
-            var ratesNoSyncFM = _contextFM.FM_Rates.AsNoTracking().Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false).Select(row => row.SageId).ToDictionary(row => row, id => DateTime.Now);
+            var ratesNoSyncFM = _contextFM.FM_Rates.AsNoTracking().Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false).Select(row => row.SageId).Distinct().ToDictionary(row => row, id => DateTime.Now);
             foreach (var kvp in ratesNoSyncFM)
             {
                 // A real Sage change date wins over the DateTime.Now placeholder for the same

@@ -294,7 +294,7 @@ namespace SynchronizationLogic.Synchronization
             Dictionary<Guid, DateTime> deleted = _contextFM.FM_SubFamilies
                                                             .AsNoTracking()
                                                             .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.Z_ReSync == true && row.deleted == false)
-                                                            .Select(row => row.SageId).ToDictionary(row => row, id => DateTime.Now);
+                                                            .Select(row => row.SageId).Distinct().ToDictionary(row => row, id => DateTime.Now);
 
             // Rows still flagged Z_ReSync and not deleted are merged in with the current time so
             // they get re-mapped even without a new change-log entry. A date already taken from
