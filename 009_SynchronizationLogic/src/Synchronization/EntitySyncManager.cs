@@ -295,7 +295,7 @@ namespace SynchronizationLogic.Synchronization
         public int GetCurrentPeriod()
         {
             // This takes the latest fiscal year already started for this company.
-            int ejercicio = _contextSage.Periodos.AsNoTracking().Where(p => p.codigoempresa == _codigoEmpresa && p.fechainicio < DateTime.Now).Max(p => p.ejercicio);
+            int ejercicio = _contextSage.Periodos.AsNoTracking().Where(p => p.codigoempresa == _codigoEmpresa && p.fechainicio < DateTime.Now).Max(p => (short?)p.ejercicio) ?? 0;
 
             // Only the current or previous calendar year is accepted; any other result falls back
             // to the current year. For example, in year Y a latest period of Y-1 is kept, while
