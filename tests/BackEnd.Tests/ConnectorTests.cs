@@ -105,6 +105,11 @@ namespace BackEnd.Tests
             Assert.Empty(connector.GetAddonTasks());
             Assert.False(connector.CheckSageCapability());
             Assert.False(connector.Authenticate(Keys[0], "wrong"));
+
+            // A CRM that cannot be reached gives the caller an error of the type it asked for.
+            var unreached = NetworkManager.RequestToServerV2<CheckImplementationResponse>("token", "https://127.0.0.1:1/implementation", string.Empty, "GET", true);
+            Assert.Equal(SynchronizationLogic.Constants.ErrorCode.Exception.ToString(), unreached.Code);
+            Assert.False(unreached.Success);
         }
 
         /// <summary>No SQL Server here: the task above needs none, and reading the sync settings fails.</summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using GalteRia;
+using GalteRia.Entities;
 using SynchronizationLogic;
 using SynchronizationLogic.Model;
 using SynchronizationLogic.Synchronization;
@@ -103,6 +104,32 @@ namespace BackEnd.Tests
             Assert.True(new BulkSyncManager(connector, new LoggerWrapper()).SyncToPrideVik(users, Guid.NewGuid()));
             Assert.NotNull(user.Id);
             Assert.Equal(user.Id, connector.GetUserByEmail(user.Email));
+        }
+
+        /// <summary>
+        /// Staging a Sage article with a short description onto its staged row again, as each
+        /// resync does, stores the same line text instead of adding it once more.
+        /// </summary>
+        [Fact]
+        public void ResyncingAProductWithAShortDescriptionKeepsItsLineTextOnce()
+        {
+            var manager = new MappedProducts();
+            var article = new AlbeNia.Articulos { CodigoEmpresa = 1, CodigoArticulo = "A1", DescripcionArticulo = "Tornillo", DescripcionLinea = "M6 x 20", CodigoSubfamilia = "" };
+            var map = typeof(ProductsSyncManager).GetMethod("MapSageToSyncTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+            var row = (FM_Products)map.Invoke(manager, new object[] { article, null, null });
+            map.Invoke(manager, new object[] { article, row, DateTime.Now });
+
+            Assert.Equal(" M6 x 20", row.Z_DescripcionLineaArticuloSage200);
+        }
+
+        private class MappedProducts : ProductsSyncManager
+        {
+            // No custom mappings, so the mapping reads no sync database.
+            public MappedProducts() : base(null, null, 1, null, new LoggerWrapper())
+            {
+                cachedMappings[PKsToExtId("Articulos", "FM_Products")] = new List<FM_CustomMapping>();
+            }
         }
 
         private class StagedUsers : UsersSyncManager

@@ -188,6 +188,8 @@ namespace BackEnd.Tests
 
             Assert.False(Sage200Connector.IsSage200OEMInstalled());
             Assert.Equal(-1, connector.ImportarIem(1, "1", ModuloSage.GestionComercial));
+            // Built without a logger, as its other constructor allows, it answers the same.
+            Assert.Equal(-1, new Sage200Connector(1).ImportarIem(1, "1", ModuloSage.GestionComercial));
         }
     }
 }
