@@ -756,6 +756,7 @@ namespace GalteRia.Migrations
                     {
                         Id = c.Guid(nullable: false),
                         TransaccionId = c.Guid(nullable: false),
+                        TransaccionGuid = c.Guid(nullable: false),
                         ErrorDescription = c.String(),
                         RowJsonMessage = c.String(),
                         TableName = c.String(nullable: false, maxLength: 150),
@@ -764,8 +765,8 @@ namespace GalteRia.Migrations
                         RequestInfo = c.String(),
                     })
                 .PrimaryKey(t => t.Id)
-                .ForeignKey("log.Transaccion", t => t.TransaccionId, cascadeDelete: true)
-                .Index(t => t.TransaccionId);
+                .ForeignKey("log.Transaccion", t => new { t.TransaccionId, t.TransaccionGuid }, cascadeDelete: true)
+                .Index(t => new { t.TransaccionId, t.TransaccionGuid });
             
         }
         
@@ -777,11 +778,11 @@ namespace GalteRia.Migrations
             // references. Running Down loses every row in all of these tables. The schemas
             // accounts, usr, org, ent and log stay in place, because DropTable removes only
             // tables.
-            DropForeignKey("log.TransaccionError", "TransaccionId", "log.Transaccion");
+            DropForeignKey("log.TransaccionError", new[] { "TransaccionId", "TransaccionGuid" }, "log.Transaccion");
             // EF derives the index name from this column list, so it matches the index made by
-            // Index(t => t.TransaccionId) in Up. If that column is renamed in Up but not here,
+            // Index(t => new { t.TransaccionId, t.TransaccionGuid }) in Up. If that column is renamed in Up but not here,
             // Down points at an index that does not exist.
-            DropIndex("log.TransaccionError", new[] { "TransaccionId" });
+            DropIndex("log.TransaccionError", new[] { "TransaccionId", "TransaccionGuid" });
             DropTable("log.TransaccionError");
             // log.Transaccion is dropped only after log.TransaccionError, whose foreign key names
             // it.
