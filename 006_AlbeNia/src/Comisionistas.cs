@@ -84,7 +84,7 @@ namespace AlbeNia
         [StringLength(40)]
         public string Domicilio { get; set; }
     
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         [StringLength(40)]
         public string Domicilio2 { get; set; }
     

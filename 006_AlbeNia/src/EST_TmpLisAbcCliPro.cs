@@ -61,15 +61,18 @@ namespace AlbeNia
         public string TipoListado { get; set; }
 
         /// <summary>
-        /// The run Guid is not in the key, so MovPosicion must be unique across every run stored in
+        /// The run Guid is part of the key, so MovPosicion must be unique within each run stored in
         /// the table.
         /// </summary>
+        [Key]
+        [Column(Order = 0)]
         public Guid GuidProceso { get; set; }
 
         /// <summary>
-        /// This is the sole key, and its values must be unique across all runs.
+        /// Together with GuidProceso, the key must be unique across all runs.
         /// </summary>
         [Key]
+        [Column(Order = 1)]
         public Guid MovPosicion { get; set; }
 
         public byte TipoMov { get; set; }

@@ -46,9 +46,11 @@ namespace AlbeNia
         [StringLength(50)]
         public string TipoListado { get; set; }
         /// <summary>
-        /// Tags the rows belonging to one listing run; it is not part of the key, so one run may
-        /// hold many rows.
+        /// Tags the rows belonging to one listing run; it is part of the key, so one run may hold
+        /// many rows.
         /// </summary>
+        [Key]
+        [Column(Order = 0)]
         public System.Guid GuidProceso { get; set; }
         public short Rotura1 { get; set; }
         public short Trimestre { get; set; }
@@ -64,9 +66,11 @@ namespace AlbeNia
         public string TextoListado { get; set; }
     
         /// <summary>
-        /// The only key is this Guid, so the caller must supply a distinct value per row.
+        /// The key is GuidProceso and this Guid, so the caller must supply a distinct value per row
+        /// of a run.
         /// </summary>
         [Key]
+        [Column(Order = 1)]
         public System.Guid MovPosicion { get; set; }
     }
 }

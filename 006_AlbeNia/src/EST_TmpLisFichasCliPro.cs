@@ -56,6 +56,8 @@ namespace AlbeNia
         public decimal RecargoEquivalencia { get; set; }
         public decimal ImporteFactura { get; set; }
         public short Exclusion347 { get; set; }
+        [Key]
+        [Column(Order = 0)]
         public System.Guid GuidProceso { get; set; }
         public short Rotura1 { get; set; }
         public short Rotura2 { get; set; }
@@ -84,9 +86,11 @@ namespace AlbeNia
         public string SerieFact { get; set; }
     
         /// <summary>
-        /// Sole key; rows from one run share GuidProceso but need distinct MovPosicion values.
+        /// Keyed with GuidProceso; rows from one run share GuidProceso but need distinct
+        /// MovPosicion values.
         /// </summary>
         [Key]
+        [Column(Order = 1)]
         public System.Guid MovPosicion { get; set; }
         [Required]
         [StringLength(40)]

@@ -5,7 +5,7 @@ namespace AlbeNia
     using System.ComponentModel.DataAnnotations.Schema;
     
     /// <summary>
-    /// Row of a grouped income and expense summary, keyed only by MovPosicion.
+    /// Row of a grouped income and expense summary, keyed by GuidProceso and MovPosicion.
     /// </summary>
     public class EST_TmpLisResumenGI
     {
@@ -43,6 +43,8 @@ namespace AlbeNia
         public decimal Importe_4 { get; set; }
         public decimal Total01 { get; set; }
         public short Rotura1 { get; set; }
+        [Key]
+        [Column(Order = 0)]
         public System.Guid GuidProceso { get; set; }
         [Required]
         [StringLength(50)]
@@ -52,6 +54,7 @@ namespace AlbeNia
         public string TextoTipoListado { get; set; }
     
         [Key]
+        [Column(Order = 1)]
         public System.Guid MovPosicion { get; set; }
     }
 }

@@ -133,7 +133,7 @@ namespace AlbeNia
         /// must not filter or sort on it.
         /// </summary>
         [Column(TypeName = "text")]
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string ClausulaTexto { get; set; }
 
         /// <summary>

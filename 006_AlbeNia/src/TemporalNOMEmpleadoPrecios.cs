@@ -17,13 +17,13 @@ public class TemporalNOMEmpleadoPrecios
 {
 
     // RegTemporalPermanencia: Integer Nullable
-    public int RegTemporalPermanencia { get; set; }
+    public int? RegTemporalPermanencia { get; set; }
 
     // RegTemporalFechaActual: DateTime Nullable
-    public DateTime RegTemporalFechaActual { get; set; }
+    public DateTime? RegTemporalFechaActual { get; set; }
 
     // CodigoUsuario: SmallInt Nullable
-    public short CodigoUsuario { get; set; }
+    public short? CodigoUsuario { get; set; }
 
     // IdProcesoNom: UniqueIdentifier
     [Key]

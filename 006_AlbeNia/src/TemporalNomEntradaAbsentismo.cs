@@ -10,24 +10,24 @@ using System.Data.Entity.Spatial;
 /// other columns are payload. Each Required text field is checked against its StringLength on save,
 /// so null or overlong values stop the whole SaveChanges call. The day fields such as DiasHuelgaT
 /// and DiasVacacionesT are stored as text up to 20 characters. The single-character "O" flags next
-/// to them, such as ODiasHuelga and OImporte, allow one character only. FechaBaja is the only
-/// nullable value here, so a row with no termination date stores null there. The date fields that
-/// are not nullable must always carry a value when the row is written. CodigoCentroCotizacion and
-/// the organisational codes are not part of the key, so changing them updates the row rather than
-/// creating a new one.
+/// to them, such as ODiasHuelga and OImporte, allow one character only. FechaBaja is nullable, as
+/// are the RegTemporal fields, CodigoUsuario and ModificadoNom, so a row with no termination date
+/// stores null there. The date fields that are not nullable must always carry a value when the row
+/// is written. CodigoCentroCotizacion and the organisational codes are not part of the key, so
+/// changing them updates the row rather than creating a new one.
 /// </summary>
 [Table("TemporalNomEntradaAbsentismo")]
 public class TemporalNomEntradaAbsentismo
 {
 
     // RegTemporalPermanencia: Integer Nullable
-    public int RegTemporalPermanencia { get; set; }
+    public int? RegTemporalPermanencia { get; set; }
 
     // RegTemporalFechaActual: DateTime Nullable
-    public DateTime RegTemporalFechaActual { get; set; }
+    public DateTime? RegTemporalFechaActual { get; set; }
 
     // CodigoUsuario: SmallInt Nullable
-    public short CodigoUsuario { get; set; }
+    public short? CodigoUsuario { get; set; }
 
     // IdProcesoNom: UniqueIdentifier
     [Key]
@@ -181,7 +181,7 @@ public class TemporalNomEntradaAbsentismo
     public string DiasVacacionesCotizT { get; set; }
 
     // ModificadoNom: SmallInt Nullable
-    public short ModificadoNom { get; set; }
+    public short? ModificadoNom { get; set; }
 
     // CodigoCentroCotizacion: SmallInt
     public short CodigoCentroCotizacion { get; set; }

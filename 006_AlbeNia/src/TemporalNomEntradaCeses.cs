@@ -18,13 +18,13 @@ public class TemporalNomEntradaCeses
 {
 
     // RegTemporalPermanencia: Integer Nullable
-    public int RegTemporalPermanencia { get; set; }
+    public int? RegTemporalPermanencia { get; set; }
 
     // RegTemporalFechaActual: DateTime Nullable
-    public DateTime RegTemporalFechaActual { get; set; }
+    public DateTime? RegTemporalFechaActual { get; set; }
 
     // CodigoUsuario: SmallInt Nullable
-    public short CodigoUsuario { get; set; }
+    public short? CodigoUsuario { get; set; }
 
     // IdProcesoNom: UniqueIdentifier
     [Key]
@@ -86,7 +86,7 @@ public class TemporalNomEntradaCeses
     public short CalculoLiquidacion { get; set; }
 
     // ModificadoNom: SmallInt Nullable
-    public short ModificadoNom { get; set; }
+    public short? ModificadoNom { get; set; }
 
     // CodigoIndemnizacion: TinyInt
     public byte CodigoIndemnizacion { get; set; }
@@ -130,5 +130,5 @@ public class TemporalNomEntradaCeses
     public short DtoImpERERed { get; set; }
 
     // BloqueaLinea: SmallInt Nullable
-    public short BloqueaLinea { get; set; }
+    public short? BloqueaLinea { get; set; }
 }

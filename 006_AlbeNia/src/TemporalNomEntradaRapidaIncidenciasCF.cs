@@ -26,11 +26,11 @@ public class TemporalNomEntradaRapidaIncidenciasCF
     public int OrdenLWG { get; set; }
 
     // IdEmpleado: UniqueIdentifier Nullable
-    public Guid IdEmpleado { get; set; }
+    public Guid? IdEmpleado { get; set; }
 
     // RegTemporalFechaActual: DateTime Nullable
-    public DateTime RegTemporalFechaActual { get; set; }
+    public DateTime? RegTemporalFechaActual { get; set; }
 
     // RegTemporalPermanencia: Integer Nullable
-    public int RegTemporalPermanencia { get; set; }
+    public int? RegTemporalPermanencia { get; set; }
 }

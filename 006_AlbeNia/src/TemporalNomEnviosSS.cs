@@ -66,13 +66,13 @@ public class TemporalNomEnviosSS
     public string DNIEspanol { get; set; }
 
     // CodigoUsuario: SmallInt Nullable
-    public short CodigoUsuario { get; set; }
+    public short? CodigoUsuario { get; set; }
 
     // RegTemporalPermanencia: Integer Nullable
-    public int RegTemporalPermanencia { get; set; }
+    public int? RegTemporalPermanencia { get; set; }
 
     // RegTemporalFechaActual: DateTime Nullable
-    public DateTime RegTemporalFechaActual { get; set; }
+    public DateTime? RegTemporalFechaActual { get; set; }
 
     // AfiFechaDesdeADS: DateTime
     [Key]

@@ -21,7 +21,7 @@ namespace AlbeNia
 		[StringLength(25)]
 		public string Comisionista { get; set; }
 
-		[Required]
+		[Required(AllowEmptyStrings = true)]
 		[StringLength(15)]
 		public string Telefono { get; set; }
 
