@@ -352,20 +352,27 @@ namespace VALLARO.Forms
 
         private void buttonSyncStatus_Click(object sender, EventArgs e)
         {
-            if (_syncStatusForm == null || _syncStatusForm.IsDisposed)
+            try
             {
-                string sqlSageConnectionString = SqlConnectionStringBuilder.GenerateConnectionString(DatabaseConfigurationProvider.GetConfigurationSage());
-                string sqlFmSageConnectionString = SqlConnectionStringBuilder.GenerateConnectionString(DatabaseConfigurationProvider.GetConfigurationFM());
+                if (_syncStatusForm == null || _syncStatusForm.IsDisposed)
+                {
+                    string sqlSageConnectionString = SqlConnectionStringBuilder.GenerateConnectionString(DatabaseConfigurationProvider.GetConfigurationSage());
+                    string sqlFmSageConnectionString = SqlConnectionStringBuilder.GenerateConnectionString(DatabaseConfigurationProvider.GetConfigurationFM());
 
-                _syncStatusForm = new SyncStatusForm(
-                    sqlSageConnectionString,
-                    sqlFmSageConnectionString);
+                    _syncStatusForm = new SyncStatusForm(
+                        sqlSageConnectionString,
+                        sqlFmSageConnectionString);
 
-                _syncStatusForm.Show();
+                    _syncStatusForm.Show();
+                }
+                else
+                {
+                    _syncStatusForm.Focus();
+                }
             }
-            else
+            catch (Exception ex)
             {
-                _syncStatusForm.Focus();
+                MessageBox.Show("Message='" + ex.Message + "'");
             }
         }
 

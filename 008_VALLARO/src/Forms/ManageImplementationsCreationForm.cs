@@ -238,8 +238,14 @@ namespace VALLARO.Forms
             }
 
             this.skipLoadImplementationInfo = true;
-            this.LoadImplementationData();
-            this.skipLoadImplementationInfo = false;
+            try
+            {
+                this.LoadImplementationData();
+            }
+            finally
+            {
+                this.skipLoadImplementationInfo = false;
+            }
         }
 
         /// <summary>
@@ -325,6 +331,8 @@ namespace VALLARO.Forms
                 // Errors are logged and swallowed. The grid keeps the edited value until the next
                 // refresh reloads the stored one.
                 this.logger.LogError(ex, "EmpresasImplementations_CellValueChanged Error");
+                // A failed save would otherwise leave the row pending on the shared contextFM.
+                foreach (var entry in this.contextFM.ChangeTracker.Entries().Where(en => en.State != System.Data.Entity.EntityState.Unchanged).ToList()) entry.State = System.Data.Entity.EntityState.Detached;
             }
             finally
             {
@@ -465,18 +473,26 @@ namespace VALLARO.Forms
         /// </summary>
         private void statusButton_Click(object sender, EventArgs e)
         {
-            // Only one status window is kept open at a time. Its connection strings are rebuilt
-            // from the configuration each time a new one is opened.
-            if (this._syncStatusForm == null || this._syncStatusForm.IsDisposed)
+            try
             {
-                string sageConnectionString = SqlConnectionStringBuilder.GenerateConnectionString(DatabaseConfigurationProvider.GetConfigurationSage(false));
-                string fmConnectionString = SqlConnectionStringBuilder.GenerateConnectionString(DatabaseConfigurationProvider.GetConfigurationFM(false));
-                this._syncStatusForm = new SyncStatusForm(sageConnectionString, fmConnectionString);
-                this._syncStatusForm.Show();
+                // Only one status window is kept open at a time. Its connection strings are
+                // rebuilt from the configuration each time a new one is opened.
+                if (this._syncStatusForm == null || this._syncStatusForm.IsDisposed)
+                {
+                    string sageConnectionString = SqlConnectionStringBuilder.GenerateConnectionString(DatabaseConfigurationProvider.GetConfigurationSage(false));
+                    string fmConnectionString = SqlConnectionStringBuilder.GenerateConnectionString(DatabaseConfigurationProvider.GetConfigurationFM(false));
+                    this._syncStatusForm = new SyncStatusForm(sageConnectionString, fmConnectionString);
+                    this._syncStatusForm.Show();
+                }
+                else
+                {
+                    this._syncStatusForm.Focus();
+                }
             }
-            else
+            catch (Exception ex)
             {
-                this._syncStatusForm.Focus();
+                this.logger.LogError(ex, "statusButton_Click Error");
+                ShowMessageError(ex);
             }
         }
 

@@ -315,6 +315,8 @@ namespace VALLARO.Forms
             }
             catch (Exception ex)
             {
+                // A failed save would otherwise leave the row pending on the shared context.
+                foreach (var entry in _fmContext.ChangeTracker.Entries().Where(en => en.State != System.Data.Entity.EntityState.Unchanged).ToList()) entry.State = System.Data.Entity.EntityState.Detached;
                 ShowMessageError(ex);
             }
         }
