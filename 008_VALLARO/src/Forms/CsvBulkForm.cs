@@ -270,6 +270,7 @@ namespace VALLARO.Forms
                         {
                             CodigoEmpresa = _codigoEmpresa,
                             IdProcesoIME = Guid.Parse(txtIdProcesoIME.Text),
+                            MovIdentificadorIME = Guid.NewGuid(),
                             SiglaNacion = clients.SiglaNacion,
                             Nacion = clients.Nacion,
                             CodigoNacion = clients.CodigoNacion,
