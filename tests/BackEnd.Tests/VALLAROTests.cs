@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using ConnectorConfiguration;
 using GalteRia;
@@ -36,6 +39,29 @@ namespace BackEnd.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
             }
+        }
+
+        /// <summary>
+        /// Closes each message box (under Mono a window of its own) as soon as it shows, which
+        /// answers it Cancel, and records its title.
+        /// </summary>
+        private static System.Windows.Forms.Timer CloseMessageBoxes(List<string> titles)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
+                {
+                    Form open = Application.OpenForms[i];
+                    if (open.GetType().Name == "MessageBoxForm")
+                    {
+                        titles.Add(open.Text);
+                        open.Close();
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
         }
 
         [Fact]
@@ -190,6 +216,51 @@ namespace BackEnd.Tests
             Assert.Equal(-1, connector.ImportarIem(1, "1", ModuloSage.GestionComercial));
             // Built without a logger, as its other constructor allows, it answers the same.
             Assert.Equal(-1, new Sage200Connector(1).ImportarIem(1, "1", ModuloSage.GestionComercial));
+        }
+
+        /// <summary>
+        /// Test Service with no sync service listening gives up after its timeout and reports it,
+        /// instead of blocking the window for ever.
+        /// </summary>
+        [Fact]
+        public void TestServiceWithoutARunningServiceReturns()
+        {
+            var titles = new List<string>();
+            var window = new Thread(() =>
+            {
+                using (var main = new MainDevelopForm(new Context()))
+                using (CloseMessageBoxes(titles))
+                {
+                    main.Show();
+                    Find<Button>(main, "synProcessButton").PerformClick();
+                    main.Close();
+                }
+            }) { IsBackground = true };
+            window.SetApartmentState(ApartmentState.STA);
+            window.Start();
+
+            Assert.True(window.Join(TimeSpan.FromSeconds(30)));
+        }
+
+        /// <summary>
+        /// Before any implementation is chosen the connector form has no connector; asking for a
+        /// user then shows the error box, as every other button of the form does.
+        /// </summary>
+        [Fact]
+        public void ConnectorFormReportsAFailedUserLookupInTheErrorBox()
+        {
+            var titles = new List<string>();
+            using (var form = new ConnectorForm("Data Source=nohost", "Data Source=nohost"))
+            using (CloseMessageBoxes(titles))
+            {
+                Find<TextBox>(form, "txtFMUserId").Text = "5";
+                // The form is not shown (its Load reads the sync database), so the click handler is
+                // called directly.
+                typeof(ConnectorForm).GetMethod("btnResp_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+
+            Assert.Equal(new[] { "Error" }, titles);
         }
     }
 }
