@@ -1,6 +1,6 @@
 """CRM web API stand-in (not product code), plugged into standin.py.
 
-Serves the endpoints 009_SynchronizationLogic (Connector, NetworkManager) calls on the hard-coded
+Serves the endpoints SynchronizationLogic (Connector, NetworkManager) calls on the hard-coded
 API hosts, keeping everything it is sent in memory and answering from it:
   api       /api/v4: POST /login; GET /{type}?where=..&page=N (header count, default 50);
             GET|PUT /{type}/{id}; POST /{type}?checkguid=extid|vendorId; POST|PUT|DELETE

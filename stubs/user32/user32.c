@@ -1,6 +1,6 @@
 /*
  * Stand-in for user32, the Windows library VALLARO.exe calls through NativeMethods, for Mono on
- * X11 (built by 008_VALLARO/VALLARO.csproj into bin/libuser32.so, where Mono finds DllImport
+ * X11 (built by VALLARO/VALLARO.csproj into bin/libuser32.so, where Mono finds DllImport
  * "user32"). It holds the two functions the program calls:
  *
  * RegisterWindowMessage: one id per name, the same in every process on the display, from the

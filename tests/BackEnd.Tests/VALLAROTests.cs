@@ -16,7 +16,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// 008_VALLARO's windows, created as Program and the main window create them, behind the
+    /// VALLARO's windows, created as Program and the main window create them, behind the
     /// licence check. Run under xvfb-run. The forms write the configuration files beside the
     /// program, as ConfigurationTests does, so the two never run at the same time.
     /// </summary>
