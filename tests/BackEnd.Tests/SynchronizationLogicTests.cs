@@ -20,7 +20,7 @@ namespace BackEnd.Tests
     {
         /// <summary>
         /// The licence check stays in force: the placeholder licence is refused, so the set-up
-        /// throws the library's details text, as 008's start-up expects.
+        /// throws the library's details text, as VALLARO's start-up expects.
         /// </summary>
         [Fact]
         public void LicenceSetupRefusesThePlaceholderLicence()
@@ -30,7 +30,7 @@ namespace BackEnd.Tests
         }
 
         /// <summary>
-        /// The managers are built without touching the databases (008's ConnectorForm passes no
+        /// The managers are built without touching the databases (VALLARO's ConnectorForm passes no
         /// contexts), every entity appears once, the entities others refer to come first and each
         /// header comes before its lines; the server time zone resolves under Mono too.
         /// </summary>
