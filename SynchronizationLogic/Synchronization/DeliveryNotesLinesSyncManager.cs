@@ -217,8 +217,8 @@ namespace SynchronizationLogic.Synchronization
                                         // belongs to is found by the key (year, series, number) in
                                         // the headers of that fiscal year. Its change date then
                                         // comes from the header sync table.
-                                        var album = new { salesOrderLine.EjercicioAlbaran, salesOrderLine.SerieAlbaran, salesOrderLine.NumeroAlbaran };
-                                        if (pkDeliveryNotes.TryGetValue(album, out Guid ExIdDN))
+                                        var deliveryNoteKey = new { salesOrderLine.EjercicioAlbaran, salesOrderLine.SerieAlbaran, salesOrderLine.NumeroAlbaran };
+                                        if (pkDeliveryNotes.TryGetValue(deliveryNoteKey, out Guid ExIdDN))
                                         {
                                             if (deliveryNotesSyncs.TryGetValue(ExIdDN, out DateTime modifiedDate))
                                             {

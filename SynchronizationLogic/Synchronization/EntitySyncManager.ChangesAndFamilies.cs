@@ -265,7 +265,7 @@ namespace SynchronizationLogic.Synchronization
                     // Status ids come from PrideVik. A missing status gives null and matches
                     // no account.
                     int? potStatusId = _connector.GetStatusIdAccount("POT");
-                    int? reviStatusId = _connector.GetStatusIdAccount("REF");
+                    int? refStatusId = _connector.GetStatusIdAccount("REF");
 
                     // Remember not to delete the primary access status identifier
                     int? notDeleteId = this.GetDefaultAccountStatusId();
@@ -274,7 +274,7 @@ namespace SynchronizationLogic.Synchronization
                     int?[] userStatuses = {
                         notDeleteId,
                         potStatusId,
-                        reviStatusId
+                        refStatusId
                     };
 
                     List<Accounts> accsRetrieved = this.GetEntitiesChanged<Accounts>(offset, count);

@@ -169,12 +169,12 @@ public class ProductsSyncManager : EntitySyncManager, IFMEntitySync<FM_Products>
     public override DateTime GetLastChange()
     {
         // Use AsNoTracking() to avoid adding 150K entities into memory
-        DateTime? auxSage200OffilmentLastSync = _contextSage.Articulos_Sync.AsNoTracking()
+        DateTime? lastChange = _contextSage.Articulos_Sync.AsNoTracking()
             .Where(sync => sync.CodigoEmpresa == _codigoEmpresa && sync.sysFechaRegistro <= DateTime.Now)
             .Select(s => (DateTime?)s.sysFechaRegistro)
             .Max();
 
-        return auxSage200OffilmentLastSync ?? DateTime.MinValue;
+        return lastChange ?? DateTime.MinValue;
     }
 
     public override bool MarkUnreferencedEntities(Guid SyncProcessId)
