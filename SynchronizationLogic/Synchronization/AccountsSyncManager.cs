@@ -992,7 +992,7 @@ namespace SynchronizationLogic.Synchronization
                     _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                     TmpIME_ClientesProveedores cliente = MapToSageTable(IdProcesoIME, account, null);
                     // Import type 0 is used for creation. Update uses 2 and deletion uses 1.
-                    cliente.TipoImportacionIME = 0;
+                    cliente.TipoImportacionIME = (byte)Constants.SageIMEActions.Insert;
                     _contextSage.TmpIME_ClientesProveedores.Add(cliente);
                     _contextSage.SaveChanges();
                     // The Sage import row is committed before the sync table is saved. If the
@@ -1077,7 +1077,7 @@ namespace SynchronizationLogic.Synchronization
                     {
                         _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                         var cliente = MapToSageTable(IdProcesoIME, account, existingAcc);
-                        cliente.TipoImportacionIME = 2;
+                        cliente.TipoImportacionIME = (byte)Constants.SageIMEActions.Update;
                         _contextSage.TmpIME_ClientesProveedores.Add(cliente);
                         _contextSage.SaveChanges();
                         scope.Commit();
@@ -1129,7 +1129,7 @@ namespace SynchronizationLogic.Synchronization
                         var cliente = MapToSageTable(IdProcesoIME, account, existingAcc);
                         // Deletion is queued as an import row of type 1, built with the same
                         // mapping as an update.
-                        cliente.TipoImportacionIME = 1;
+                        cliente.TipoImportacionIME = (byte)Constants.SageIMEActions.Delete;
                         _contextSage.TmpIME_ClientesProveedores.Add(cliente);
                         _contextSage.SaveChanges();
                         scope.Commit();

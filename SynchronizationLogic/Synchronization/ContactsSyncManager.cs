@@ -788,7 +788,7 @@ namespace SynchronizationLogic.Synchronization
                     // true.
                     if (String.IsNullOrEmpty(contactSage.CodigoCliente) == false)
                     {
-                        contactSage.TipoImportacionIME = 0;
+                        contactSage.TipoImportacionIME = (byte)Constants.SageIMEActions.Insert;
                         _contextSage.TmpIME_Contactos.Add(contactSage);
                         _contextSage.SaveChanges();
                         // Committed before the staging row is saved. A failure in the FM save then
@@ -869,7 +869,7 @@ namespace SynchronizationLogic.Synchronization
                         _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                         TmpIME_Contactos contactSage = MapToSageTable(IdProcesoIME, contact, existingContact);
                         // Import type codes used here: 0 creates, 2 updates and 1 deletes.
-                        contactSage.TipoImportacionIME = 2;
+                        contactSage.TipoImportacionIME = (byte)Constants.SageIMEActions.Update;
 
                         _contextSage.TmpIME_Contactos.Add(contactSage);
                         _contextSage.SaveChanges();
@@ -923,7 +923,7 @@ namespace SynchronizationLogic.Synchronization
                     {
                         _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                         AlbeNia.TmpIME_Contactos contactSage = MapToSageTable(IdProcesoIME, contact, existingContact);
-                        contactSage.TipoImportacionIME = 1;
+                        contactSage.TipoImportacionIME = (byte)Constants.SageIMEActions.Delete;
 
                         _contextSage.TmpIME_Contactos.Add(contactSage);
                         _contextSage.SaveChanges();

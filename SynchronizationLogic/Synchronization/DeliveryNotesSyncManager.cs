@@ -1028,7 +1028,7 @@ namespace SynchronizationLogic.Synchronization
                     _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                     TmpIME_CabeceraDocumento result = MapToSageTable(IdProcesoIME, deliveryNote, null);
                     // Import type 0 creates the note. Type 2 modifies it and type 1 deletes it.
-                    result.TipoImportacionIME = 0;
+                    result.TipoImportacionIME = (byte)Constants.SageIMEActions.Insert;
                     _contextSage.TmpIME_CabeceraDocumento.Add(result);
 
                     _contextSage.SaveChanges();
@@ -1095,7 +1095,7 @@ namespace SynchronizationLogic.Synchronization
                     {
                         _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                         TmpIME_CabeceraDocumento result = MapToSageTable(IdProcesoIME, deliveryNote, existingDeliveryNote);
-                        result.TipoImportacionIME = 2;//Modificar
+                        result.TipoImportacionIME = (byte)Constants.SageIMEActions.Update;//Modificar
 
                         _contextSage.TmpIME_CabeceraDocumento.Add(result);
 
@@ -1131,7 +1131,7 @@ namespace SynchronizationLogic.Synchronization
                     {
                         _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                         TmpIME_CabeceraDocumento result = MapToSageTable(IdProcesoIME, deliveryNote, existingDeliveryNote);
-                        result.TipoImportacionIME = 1;//DELETE
+                        result.TipoImportacionIME = (byte)Constants.SageIMEActions.Delete;//DELETE
                         _contextSage.TmpIME_CabeceraDocumento.Add(result);
 
                         _contextSage.SaveChanges();

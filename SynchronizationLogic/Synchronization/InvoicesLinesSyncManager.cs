@@ -782,7 +782,7 @@ namespace SynchronizationLogic.Synchronization
                     _contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                     TmpIME_LineasDocumento newInvoiceLine = MapToSageTable(IdProcesoIME, invoice, null);
 
-                    newInvoiceLine.TipoImportacionIME = 0;
+                    newInvoiceLine.TipoImportacionIME = (byte)Constants.SageIMEActions.Insert;
                     _contextSage.TmpIME_LineasDocumento.Add(newInvoiceLine);
 
                     // On success the Sage import row is committed before the sync row is saved. If

@@ -842,7 +842,7 @@ namespace SynchronizationLogic.Synchronization
                     var TMP = MapToSageTable(IdProcesoIME, quote, null);
                     // Renumerar set to 1 here, while the document number carries the CRM Id.
                     TMP.Renumerar = 1;
-                    TMP.TipoImportacionIME = 0;
+                    TMP.TipoImportacionIME = (byte)Constants.SageIMEActions.Insert;
                     _contextSage.TmpIME_CabeceraDocumento.Add(TMP);
                     _contextSage.SaveChanges();
                     transaction.Commit();
@@ -897,7 +897,7 @@ namespace SynchronizationLogic.Synchronization
                         var TMP = MapToSageTable(IdProcesoIME, quote, existingQuote);
                         // Import type 2 is used for updates against the existing accounting
                         // document, which supplies its keys.
-                        TMP.TipoImportacionIME = 2;
+                        TMP.TipoImportacionIME = (byte)Constants.SageIMEActions.Update;
                         _contextSage.TmpIME_CabeceraDocumento.Add(TMP);
                         _contextSage.SaveChanges();
                         transaction.Commit();
