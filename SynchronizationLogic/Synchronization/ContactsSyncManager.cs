@@ -980,7 +980,7 @@ namespace SynchronizationLogic.Synchronization
                 {
                     if (!validAccount)
                     {
-                        contact.ErrorCode = 404;
+                        contact.ErrorCode = (int)Constants.ErrorCode.Validation_EntityRelated;
                         // This message always reads "AccountId = False".
                         contact.ErrorMessage = String.Format("AccountId = {0}", validAccount);
                     }

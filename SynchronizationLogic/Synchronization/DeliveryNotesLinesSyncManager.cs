@@ -756,7 +756,7 @@ namespace SynchronizationLogic.Synchronization
                 {
                     // A line that is not ready is marked 404, and its resync flag is cleared. It
                     // is then left out of the pending set until it is mapped again.
-                    deliveryNotesLine.ErrorCode = 404;
+                    deliveryNotesLine.ErrorCode = (int)Constants.ErrorCode.Validation_EntityRelated;
                     deliveryNotesLine.ErrorMessage = $"SalesOrderId = {deliveryNoteExist}, ProductId = {productExist}";
                     deliveryNotesLine.Z_ReSync = false;
                     _contextFM.SaveChanges();

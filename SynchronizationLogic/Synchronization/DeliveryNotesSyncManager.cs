@@ -1178,7 +1178,7 @@ namespace SynchronizationLogic.Synchronization
                 }
                 else
                 {
-                    deliveryNote.ErrorCode = 404;
+                    deliveryNote.ErrorCode = (int)Constants.ErrorCode.Validation_EntityRelated;
                     deliveryNote.ErrorMessage = string.Format("AccountId = {0}", hasAccount);
                     // The resync flag is cleared on a rejected row, so the row is not retried
                     // until it is mapped again.

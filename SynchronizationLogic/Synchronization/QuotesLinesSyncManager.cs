@@ -1191,7 +1191,7 @@ namespace SynchronizationLogic.Synchronization
                 }
                 else
                 {
-                    quotesLine.ErrorCode = 404;
+                    quotesLine.ErrorCode = (int)Constants.ErrorCode.Validation_EntityRelated;
                     quotesLine.ErrorMessage = string.Format("SalesOrderId = {0}, ProductId = {1}", quoteOk, productOk);
                     // A line that is not ready is flagged with 404 and taken off the resync queue,
                     // so it stays out until something marks it again.

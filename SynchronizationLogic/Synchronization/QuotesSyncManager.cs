@@ -1017,7 +1017,7 @@ namespace SynchronizationLogic.Synchronization
                 {
                     if (!existInSage)
                     {
-                        quote.ErrorCode = 404;
+                        quote.ErrorCode = (int)Constants.ErrorCode.Validation_EntityRelated;
                         // The message holds the boolean check result, so it reads "AccountId =
                         // False".
                         quote.ErrorMessage = $"AccountId = {existInSage}";
