@@ -41,11 +41,11 @@ namespace SynchronizationLogic
                         .Where(lineas => lineas.CodigoEmpresa == _codigoEmpresa)
                         .Select(lineas => new
                         {
-                            CodigoEmpresa = (short)lineas.CodigoEmpresa,
-                            EjercicioAlbaran = (short)lineas.EjercicioAlbaran,
+                            CodigoEmpresa = lineas.CodigoEmpresa,
+                            EjercicioAlbaran = lineas.EjercicioAlbaran,
                             SerieAlbaran = lineas.SerieAlbaran,
                             NumeroAlbaran = lineas.NumeroAlbaran,
-                            Orden = (short)lineas.Orden,
+                            Orden = lineas.Orden,
                             LineasPosicion = lineas.LineasPosicion
                         })
                         .ToList();

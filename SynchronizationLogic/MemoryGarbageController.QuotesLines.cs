@@ -18,11 +18,11 @@ namespace SynchronizationLogic
 
                 var contextFM = contextFMLinesModel.Select(c => new
                 {
-                    CodigoEmpresa = (short)c.CodigoEmpresa,
-                    EjercicioOferta = (short)c.EjercicioOferta,
+                    CodigoEmpresa = c.CodigoEmpresa,
+                    EjercicioOferta = c.EjercicioOferta,
                     SerieOferta = c.SerieOferta,
-                    NumeroOferta = (int)c.NumeroOferta,
-                    Orden = (short)c.Orden,
+                    NumeroOferta = c.NumeroOferta,
+                    Orden = c.Orden,
                     LineasPosicion = c.LineasPosicion,
                     _Id = c.Id
                 }).ToList();
@@ -31,11 +31,11 @@ namespace SynchronizationLogic
 
                 var sageLines = sageLinesModel.Select(lineas => new
                 {
-                    CodigoEmpresa = (short)lineas.CodigoEmpresa,
-                    EjercicioOferta = (short)lineas.EjercicioOferta,
+                    CodigoEmpresa = lineas.CodigoEmpresa,
+                    EjercicioOferta = lineas.EjercicioOferta,
                     SerieOferta = lineas.SerieOferta,
-                    NumeroOferta = (int)lineas.NumeroOferta,
-                    Orden = (short)lineas.Orden,
+                    NumeroOferta = lineas.NumeroOferta,
+                    Orden = lineas.Orden,
                     LineasPosicion = lineas.LineasPosicion,
                 }).ToList();
 

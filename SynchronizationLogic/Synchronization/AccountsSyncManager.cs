@@ -865,7 +865,7 @@ namespace SynchronizationLogic.Synchronization
                 tmp.CodigoIdioma_ = destination.CodigoIdioma_;
                 // Simplificamos la tarifa
                 tmp.TarifaPrecio = source.RateId.HasValue ? GetSageRateId(source.RateId.Value) ?? 0
-                                 : (short)destination.TarifaPrecio;
+                                 : destination.TarifaPrecio;
 
                 // Otros campos directos
                 tmp.C_Descuento = destination.C_Descuento;

@@ -438,7 +438,7 @@ namespace SynchronizationLogic.Synchronization
                         dateSynced = (DateTime)dateModified;
                 }
 
-                entitySync.SaveLastSyncProcess((DateTime)dateSynced, isReverse: true);
+                entitySync.SaveLastSyncProcess(dateSynced, isReverse: true);
                 OnEntityMessage($"SyncPrevious {entitySync.ENTITY_NAME} finalized with {totalErrors} Errors");
                 return true;
             }

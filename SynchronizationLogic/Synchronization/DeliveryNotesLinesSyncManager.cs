@@ -543,7 +543,7 @@ namespace SynchronizationLogic.Synchronization
             destination.Z_EjercicioPedido = (short)source.EjercicioPedido;
             destination.Z_SeriePedido = source.SeriePedido;
             destination.Z_NumeroPedido = source.NumeroPedido;
-            destination.Z_EjercicioFactura = (short)source.EjercicioFactura;
+            destination.Z_EjercicioFactura = source.EjercicioFactura;
             destination.Z_SerieFactura = source.SerieFactura;
             destination.Z_NumeroFactura = source.NumeroFactura;
             destination.Z_CodigoComisionista = source.CodigoComisionista;

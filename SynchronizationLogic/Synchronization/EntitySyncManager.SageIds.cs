@@ -228,11 +228,11 @@ namespace SynchronizationLogic.Synchronization
                                     .ToList();
 
                                 invoicesToUpdate.AddRange(
-                                    kv.Where(invoice => sageInvoices.Any(c => c.SerieFactura == invoice.SerieFactura && c.NumeroFactura == (int)invoice.NumeroFactura))
+                                    kv.Where(invoice => sageInvoices.Any(c => c.SerieFactura == invoice.SerieFactura && c.NumeroFactura == invoice.NumeroFactura))
                                         .Select(invoice => {
                                             // If more than one ERP row matches, First takes
                                             // whichever one the list returned first.
-                                            var sageInvoice = sageInvoices.First(c => c.SerieFactura == invoice.SerieFactura && c.NumeroFactura == (int)invoice.NumeroFactura);
+                                            var sageInvoice = sageInvoices.First(c => c.SerieFactura == invoice.SerieFactura && c.NumeroFactura == invoice.NumeroFactura);
                                             return new FM_Invoices
                                             {
                                                 Guid_Id = invoice.Guid_Id,
@@ -429,7 +429,7 @@ namespace SynchronizationLogic.Synchronization
                                 var keys = kv.Select(dn => new { SerieAlbaran = dn.SerieAlbaran, NumeroAlbaran = dn.NumeroAlbaran }).Distinct().ToList();
 
                                 var series = keys.Select(k => k.SerieAlbaran).Distinct().ToList();
-                                var numeros = keys.Select(k => (int)k.NumeroAlbaran).Distinct().ToList();
+                                var numeros = keys.Select(k => k.NumeroAlbaran).Distinct().ToList();
 
                                 var sageDeliveryNotes = _contextSage.CabeceraAlbaranCliente.AsNoTracking()
                                                             .Where(c => c.CodigoEmpresa == _codigoEmpresa
@@ -441,11 +441,11 @@ namespace SynchronizationLogic.Synchronization
 
                                 deliveryNotesToUpdate.AddRange(
                                     kv.Where(deliveryNote => sageDeliveryNotes.Any(c => c.SerieAlbaran == deliveryNote.SerieAlbaran
-                                                                                            && c.NumeroAlbaran == (int)deliveryNote.NumeroAlbaran))
+                                                                                            && c.NumeroAlbaran == deliveryNote.NumeroAlbaran))
                                         .Select(deliveryNote => {
                                             // With more than one ERP match, the first one in the
                                             // fetched list is used.
-                                            var sageDeliveryNote = sageDeliveryNotes.First(c => c.SerieAlbaran == deliveryNote.SerieAlbaran && c.NumeroAlbaran == (int)deliveryNote.NumeroAlbaran);
+                                            var sageDeliveryNote = sageDeliveryNotes.First(c => c.SerieAlbaran == deliveryNote.SerieAlbaran && c.NumeroAlbaran == deliveryNote.NumeroAlbaran);
                                             return new FM_DeliveryNotes
                                             {
                                                 Guid_Id = deliveryNote.Guid_Id,

@@ -830,7 +830,7 @@ namespace SynchronizationLogic.Synchronization
                 }
                 else
                 {
-                    sageLine.NumeroDocumento = (int)sageQuote.NumeroOferta;
+                    sageLine.NumeroDocumento = sageQuote.NumeroOferta;
                 }
                 sageLine.IdDocumento = sageQuote.SageId;
                 // The new line goes after the highest order already staged or stored for that
@@ -843,7 +843,7 @@ namespace SynchronizationLogic.Synchronization
                 sageLine.CodigoEmpresa = destination.CodigoEmpresa;
                 sageLine.EjercicioDocumento = destination.EjercicioOferta;
                 sageLine.SerieDocumento = destination.SerieOferta ?? String.Empty;
-                sageLine.NumeroDocumento = (int)destination.NumeroOferta;
+                sageLine.NumeroDocumento = destination.NumeroOferta;
                 sageLine.IdDocumento = sageQuote.SageId;
                 sageLine.Orden = destination.Orden;
                 sageLine.IdDocumentoLin = destination.LineasPosicion;
@@ -966,7 +966,7 @@ namespace SynchronizationLogic.Synchronization
                         quoteLine.CodigoEmpresa = tmpLineDoc.CodigoEmpresa;
                         quoteLine.EjercicioOferta = tmpLineDoc.EjercicioDocumento;
                         quoteLine.SerieOferta = tmpLineDoc.SerieDocumento;
-                        quoteLine.NumeroOferta = (int)tmpLineDoc.NumeroDocumento;
+                        quoteLine.NumeroOferta = tmpLineDoc.NumeroDocumento;
                         quoteLine.Orden = tmpLineDoc.Orden;
                         quoteLine.LineasPosicion = tmpLineDoc.IdDocumentoLin;
                         quoteLine.SyncProcessId = IdProcesoIME;

@@ -458,7 +458,7 @@ namespace SynchronizationLogic.Synchronization
                 destination.Z_CodigoDepartamento = TruncateString(source.CodigoDepartamento, 10);
                 destination.Z_CodigoSerie = source.CodigoSerie;
                 destination.Z_IdFamilia = source.IdFamilia.ToString();
-                destination.Z_CodigoEmpresa = (short)source.CodigoEmpresa;
+                destination.Z_CodigoEmpresa = source.CodigoEmpresa;
                 destination.Z_CodigoFamilia = source.CodigoFamilia;
                 destination.Z_CodigoSubfamilia = source.CodigoSubfamilia;
 

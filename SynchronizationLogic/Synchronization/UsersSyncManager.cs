@@ -544,7 +544,7 @@ namespace SynchronizationLogic.Synchronization
             {
                 result = existingMax;
             }
-            return (int)(result ?? 0) + 1;
+            return (result ?? 0) + 1;
         }
 
         public bool UpdateUser(Guid IdProcesoIME, Comisionistas existingUser, FM_Users user)
