@@ -912,8 +912,7 @@ namespace SynchronizationLogic
         protected static CheckImplementationResponse ImplementationReady(string data, string token)
         {
             var endPoint = "https://external.pridevik.com/api" + string.Format("/v1/implementation/{0}", data);
-            var response = NetworkManager.RequestToServerV2<CheckImplementationResponse>(token, endPoint, string.Empty, "GET", true);
-            return response;
+            return NetworkManager.RequestToServerV2<CheckImplementationResponse>(token, endPoint, string.Empty, "GET", true);
         }
         public static List<T> GetAll<T>(string token, string action, int limit = -1)
         {

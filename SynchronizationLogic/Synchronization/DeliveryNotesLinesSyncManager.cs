@@ -349,8 +349,7 @@ namespace SynchronizationLogic.Synchronization
                 .OrderBy(row => row.EjercicioAlbaran).ThenBy(row => row.SerieAlbaran).ThenBy(row => row.NumeroAlbaran).ThenBy(row => row.Orden)
                 .Skip(currentIndex)
                 .Take(ENTITY_BATCH);
-            var entities = query.ToList();
-            return entities;
+            return query.ToList();
         }
 
         public List<FM_DeliveryNotesLines> GetEntitiesPendingToChangesSync()

@@ -109,14 +109,13 @@ namespace SynchronizationLogic.Synchronization
             // The order by CodigoFamilia and then CodigoSubfamilia makes paging deterministic.
             // Because CodigoSubfamilia is part of the order, rows that share a family code come
             // out next to each other.
-            var families = _contextFM.FM_Families
+            return _contextFM.FM_Families
                 .Where(family => family.CodigoEmpresa == _codigoEmpresa && family.SyncProcessId == SyncProcessId)
                 .OrderBy(row => row.CodigoFamilia)
                 .ThenBy(row => row.CodigoSubfamilia)
                 .Skip(currentIndex)
                 .Take(ENTITY_BATCH)
                 .ToList();
-            return families;
         }
 
         public override object GetEntitiesPendingToSyncBase(int currentIndex, Guid SysProcessId)

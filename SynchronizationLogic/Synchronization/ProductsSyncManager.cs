@@ -46,8 +46,7 @@ public class ProductsSyncManager : EntitySyncManager, IFMEntitySync<FM_Products>
 	public List<FM_Products> GetEntitiesPendingToChangesSync()
     {
 		// Only rows that already have a remote id can carry incoming changes.
-		var listFMProducts = _contextFM.FM_Products.Where(p => p.CodigoEmpresa == _codigoEmpresa && p.Z_ReSync == true && p.Id != null).ToList();
-        return listFMProducts;
+		return _contextFM.FM_Products.Where(p => p.CodigoEmpresa == _codigoEmpresa && p.Z_ReSync == true && p.Id != null).ToList();
     }
 
     public override object GetEntitiesPendingToSyncBase(int currentIndex, Guid SyncProcessId)
@@ -57,8 +56,7 @@ public class ProductsSyncManager : EntitySyncManager, IFMEntitySync<FM_Products>
 
     public List<FM_Products> GetEntitiesPendingToSync(int currentIndex, Guid SyncProcessId)
     {
-        var listFMProducts = _contextFM.FM_Products.Where(p => p.CodigoEmpresa == _codigoEmpresa && p.SyncProcessId == SyncProcessId).OrderBy(row => row.CodigoArticulo).Skip(currentIndex).Take(ENTITY_BATCH).ToList();
-        return listFMProducts;
+        return _contextFM.FM_Products.Where(p => p.CodigoEmpresa == _codigoEmpresa && p.SyncProcessId == SyncProcessId).OrderBy(row => row.CodigoArticulo).Skip(currentIndex).Take(ENTITY_BATCH).ToList();
     }
 
     public override bool PrepareDataToReverseSync<T>(T entity, string[] keyValues, bool syncPrevious = false)
