@@ -191,7 +191,7 @@ namespace VALLARO.Forms
                             contextSage.Database.ExecuteSqlCommand("SET DATEFORMAT mdy;");
                             // Every staged row gets TipoImportacionIME 2 here, overriding whatever
                             // the mapping set.
-                            mappedEntity.TipoImportacionIME = 2;
+                            mappedEntity.TipoImportacionIME = (byte)SynchronizationLogic.Constants.SageIMEActions.Update;
                             // Only the last logged message is kept, so the error entry shows the
                             // final SQL text emitted before the failure.
                             contextSage.Database.Log = (message) =>
