@@ -21,7 +21,7 @@ namespace VALLARO
         public ServiceControllerForm(Context context)
         {
             InitializeComponent();
-            ChangeFontColorControls(this, ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
             _context = context;
 
             // Refresh the context service status

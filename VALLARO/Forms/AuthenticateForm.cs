@@ -20,7 +20,7 @@ namespace VALLARO.Forms
         public AuthenticateForm()
         {
             InitializeComponent();
-            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
         }
 
         #region FORM GENERATED METHODS

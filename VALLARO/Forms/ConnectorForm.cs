@@ -34,7 +34,7 @@ namespace VALLARO.Forms
         public ConnectorForm(string configSage, string configFM)
         {
             InitializeComponent();
-            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
             contextSage = new AlbeNiaContext(configSage);
             contextFM = new GalteRiaContext(configFM);
 

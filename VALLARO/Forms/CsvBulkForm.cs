@@ -38,7 +38,7 @@ namespace VALLARO.Forms
         public CsvBulkForm(string configSage, string configFM)
         {
             InitializeComponent();
-            ChangeFontColorControls(this, ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
             _configSage = configSage;
             contextSage = new AlbeNiaContext(configSage);
             contextFM = new GalteRiaContext(configFM);

@@ -26,7 +26,7 @@ namespace VALLARO.Forms
         {
             InitializeComponent();
 
-            ChangeFontColorControls(this, ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
             contextSage = new AlbeNiaContext(configSage);
             contextFM = new GalteRiaContext(configFM);
             // The same logger is passed to every manager created for the selected company.

@@ -33,7 +33,7 @@ namespace VALLARO.Forms
         public DatabaseConfigurationForm(DatabaseConfiguration configuration)
         {
             InitializeComponent();
-            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
             _configuration = configuration;
 
             Bind(txtDataSource, "Text", _configuration, nameof(DatabaseConfiguration.DataSource));

@@ -29,7 +29,7 @@ namespace VALLARO.Forms
             _installMode = installMode;
             _exePath = exePath;
             InitializeComponent();
-            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
 
             AddConfigurationFields(gbSage, _context.databaseSageConfiguration);
             AddConfigurationFields(gbFM, _context.databaseFMConfiguration);

@@ -34,7 +34,7 @@ namespace VALLARO.Forms
         public DbContextStatusForm(string configSage)
         {
             InitializeComponent();
-            ChangeFontColorControls(this, ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
 
             EntitiesStatus.RowHeadersVisible = false;
             EntitiesStatus.AllowUserToAddRows = false;

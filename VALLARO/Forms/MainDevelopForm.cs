@@ -54,7 +54,7 @@ namespace VALLARO.Forms
             InitializeComponent();
             // The colour is applied after InitializeComponent, because the controls it walks must
             // already exist.
-            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
         }
 
         protected override void WndProc(ref Message m)

@@ -50,7 +50,7 @@ namespace VALLARO.Forms
             GalteRiaContextFactory fmContextFactory)
         {
             this.InitializeComponent();
-            this.ChangeFontColorControls(this, ColorTranslator.FromHtml("#526373"));
+            this.ChangeFontColorControls(this, ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
 
             _serviceManager = serviceManager;
             this._config = config;

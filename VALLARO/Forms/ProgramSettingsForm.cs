@@ -22,7 +22,7 @@ namespace VALLARO.Forms
         public ProgramSettingsForm(string fmConnectionString)
         {
             InitializeComponent();
-            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
             _fmConnectionString = fmConnectionString;
 
             _model = new ProgramSettingsFormDataModel();

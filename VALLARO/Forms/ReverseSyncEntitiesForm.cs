@@ -25,7 +25,7 @@ namespace VALLARO.Forms
         public ReverseSyncEntitiesForm(string configSage, string configFM, string publicApiKey, string privateApiKey)
         {
             InitializeComponent();
-            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
 
             contextSage = new AlbeNiaContext(configSage);
             contextFM = new GalteRiaContext(configFM);

@@ -36,7 +36,7 @@ namespace VALLARO.Forms
             logger = new LoggerWrapper();
             fmService = new FMSage200SyncService();
 
-            ChangeFontColorControls(this, ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
 
             CheckSageOemInstallation();
 

@@ -41,7 +41,7 @@ namespace VALLARO.Forms
         {
             InitializeComponent();
 
-            this.ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
+            this.ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
 
             _config = config;
             _serviceManager = serviceManager;

@@ -32,7 +32,7 @@ namespace VALLARO.Forms
         public SyncEntitiesForm(string configSage, string configFM)
         {
             InitializeComponent();
-            this.ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
+            this.ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
 
             contextSage = new AlbeNiaContext(configSage);
             contextFM = new GalteRiaContext(configFM);

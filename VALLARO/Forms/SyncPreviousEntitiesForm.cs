@@ -30,7 +30,7 @@ namespace VALLARO.Forms
         public SyncPreviousEntitiesForm(string configSage, string configFM, string publicApiKey, string privateApiKey)
         {
             InitializeComponent();
-            ChangeFontColorControls(this, ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
 
             //create FM and Sage context
             contextSage = new AlbeNiaContext(configSage);

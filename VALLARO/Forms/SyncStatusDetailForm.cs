@@ -27,7 +27,7 @@ namespace VALLARO.Forms
         {
             InitializeComponent();
 
-            ChangeFontColorControls(this, ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
 
             // These settings are repeated inside each loader. They are set here too so the grid
             // has them even if no loader runs.

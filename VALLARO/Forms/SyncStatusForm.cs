@@ -30,7 +30,7 @@ namespace VALLARO.Forms
 		public SyncStatusForm(string configSage, string configFM)
 		{
 			InitializeComponent();
-			ChangeFontColorControls(this, ColorTranslator.FromHtml("#526373"));
+			ChangeFontColorControls(this, ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
 			this.EntitiesStatus.RowHeadersVisible = false;
 			this.EntitiesStatus.AllowUserToAddRows = false;
 			this.EntitiesStatus.CellBorderStyle = DataGridViewCellBorderStyle.None;

@@ -57,7 +57,7 @@ namespace VALLARO.Forms
             string implementationName)
         {
             InitializeComponent();
-            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml("#526373"));
+            ChangeFontColorControls(this, System.Drawing.ColorTranslator.FromHtml(AppStyle.FORM_FONTCOLOR));
             _serviceManager = serviceManager;
             _config = config;
             _codigoEmpresa = codigoEmpresa;
