@@ -53,7 +53,7 @@ namespace VALLARO.Forms
             refreshButton.Click += refreshButton_Click;
             // This matches the color set in MouseEnter, so the flat button keeps one hover color
             // whether the flat style or the handler paints it.
-            refreshButton.FlatAppearance.MouseOverBackColor = ColorTranslator.FromHtml("#EDFEE5");
+            refreshButton.FlatAppearance.MouseOverBackColor = ColorTranslator.FromHtml(AppStyle.BUTTON_BACKCOLOR);
 
             // configSage must be stored before LoadDbContextStatusData runs below, because each
             // load passes it unchanged to the context constructor.
@@ -70,7 +70,7 @@ namespace VALLARO.Forms
 
         private void refreshButton_MouseEnter(object sender, EventArgs e)
         {
-            refreshButton.BackColor = ColorTranslator.FromHtml("#EDFEE5");
+            refreshButton.BackColor = ColorTranslator.FromHtml(AppStyle.BUTTON_BACKCOLOR);
         }
 
         private void refreshButton_MouseLeave(object sender, EventArgs e)

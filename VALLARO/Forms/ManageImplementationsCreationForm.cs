@@ -171,11 +171,11 @@ namespace VALLARO.Forms
             manageButton.MouseLeave += new EventHandler(this.button_MouseLeave);
             // The flat-style hover colour matches the colour set in MouseEnter, so both paths show
             // the same highlight.
-            manageButton.FlatAppearance.MouseOverBackColor = System.Drawing.ColorTranslator.FromHtml("#EDFEE5");
+            manageButton.FlatAppearance.MouseOverBackColor = System.Drawing.ColorTranslator.FromHtml(AppStyle.BUTTON_BACKCOLOR);
 
             statusButton.MouseEnter += new EventHandler(this.button_MouseEnter);
             statusButton.MouseLeave += new EventHandler(this.button_MouseLeave);
-            statusButton.FlatAppearance.MouseOverBackColor = System.Drawing.ColorTranslator.FromHtml("#EDFEE5");
+            statusButton.FlatAppearance.MouseOverBackColor = System.Drawing.ColorTranslator.FromHtml(AppStyle.BUTTON_BACKCOLOR);
 
 
             //// Timer para refrescar la pantalla de implementaciones
@@ -352,7 +352,7 @@ namespace VALLARO.Forms
             Button btn = sender as Button;
             if (btn != null)
             {
-                btn.BackColor = System.Drawing.ColorTranslator.FromHtml("#EDFEE5"); ;
+                btn.BackColor = System.Drawing.ColorTranslator.FromHtml(AppStyle.BUTTON_BACKCOLOR); ;
             }
         }
 

@@ -40,7 +40,7 @@ namespace VALLARO.Forms
 			this.refreshButton.MouseEnter += new EventHandler(this.refreshButton_MouseEnter);
 			this.refreshButton.MouseLeave += new EventHandler(this.refreshButton_MouseLeave);
 			this.refreshButton.Click += new EventHandler(this.refreshButton_Click);
-			this.refreshButton.FlatAppearance.MouseOverBackColor = ColorTranslator.FromHtml("#EDFEE5");
+			this.refreshButton.FlatAppearance.MouseOverBackColor = ColorTranslator.FromHtml(AppStyle.BUTTON_BACKCOLOR);
 
 			this.configSage = configSage;
 			this.configFM = configFM;
@@ -162,7 +162,7 @@ namespace VALLARO.Forms
 
 		private void refreshButton_MouseEnter(object sender, EventArgs e)
 		{
-			this.refreshButton.BackColor = ColorTranslator.FromHtml("#EDFEE5");
+			this.refreshButton.BackColor = ColorTranslator.FromHtml(AppStyle.BUTTON_BACKCOLOR);
 		}
 
 		private void refreshButton_MouseLeave(object sender, EventArgs e)
