@@ -466,8 +466,7 @@ namespace VALLARO.Forms
                 {
                     // The local sync service listens on this fixed port. The response body is
                     // shown whatever the HTTP status code is.
-                    var baseAddress = new Uri("http://localhost:9866");
-                    client.BaseAddress = baseAddress;
+                    client.BaseAddress = new Uri("http://localhost:9866");
                     try
                     {
                         string content = client.GetAsync("/sendstatus").Result.Content.ReadAsStringAsync().Result;

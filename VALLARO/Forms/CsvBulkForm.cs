@@ -372,7 +372,7 @@ namespace VALLARO.Forms
         {
             if (destination != null)
             {
-                var mapped = new TmpIME_ClientesProveedores
+                return new TmpIME_ClientesProveedores
                 {
                     CodigoClienteProveedor = destination.CodigoCliente,
                     RazonSocial2 = destination.RazonSocial2,
@@ -452,8 +452,6 @@ namespace VALLARO.Forms
                     RazonSocial = destination.RazonSocial,
                     CodigoComisionista = destination.CodigoComisionista
                 };
-
-                return mapped;
             }
 
             return null;
