@@ -265,21 +265,21 @@ namespace VALLARO.Forms
                     string columnName = this.EmpresasImplementations.Columns[e.ColumnIndex].Name;
                     object data = row.Cells[e.ColumnIndex].Value;
 
-                    object rwWithUpdatedRow = row.Cells["Id"].Value;
+                    object implementationId = row.Cells["Id"].Value;
                     // Lookup goes through the long-lived contextFM using the row's Id. If no
                     // entity has that Id, rowToUpdate is null, the exception is logged below, and
                     // nothing is saved.
-                    FM_Implementations rowToUpdate = this.contextFM.FM_Implementations.Find(rwWithUpdatedRow);
+                    FM_Implementations rowToUpdate = this.contextFM.FM_Implementations.Find(implementationId);
 
-                    // fieldEnable is true when any of the key or name fields is empty.
+                    // anyFieldEmpty is true when any of the key or name fields is empty.
                     // Confirmation is asked only when all three are filled, so edits to an
                     // incomplete row are saved without a prompt.
-                    bool fieldEnable = string.IsNullOrEmpty(rowToUpdate.ApiPublicKey) ||
+                    bool anyFieldEmpty = string.IsNullOrEmpty(rowToUpdate.ApiPublicKey) ||
                         string.IsNullOrEmpty(rowToUpdate.ApiPrivateKey) ||
                         string.IsNullOrEmpty(rowToUpdate.ImplementationName);
 
-                    object changedValue = row.Cells["CodigoEmpresa"].Value;
-                    if (!fieldEnable)
+                    object codigoEmpresa = row.Cells["CodigoEmpresa"].Value;
+                    if (!anyFieldEmpty)
                     {
                         string message = string.Empty;
                         if (columnName == "IsEnabled")
@@ -289,16 +289,16 @@ namespace VALLARO.Forms
                             // deactivate wording.
                             if (data.ToString().ToLower() == "false")
                             {
-                                message = string.Format("¿Estás seguro de que quieres desactivar la sincronización para la Empresa {0}?", changedValue);
+                                message = string.Format("¿Estás seguro de que quieres desactivar la sincronización para la Empresa {0}?", codigoEmpresa);
                             }
                             else
                             {
-                                message = string.Format("¿Estás seguro de que quieres activar la sincronización para la Empresa {0}?", changedValue);
+                                message = string.Format("¿Estás seguro de que quieres activar la sincronización para la Empresa {0}?", codigoEmpresa);
                             }
                         }
                         else
                         {
-                            message = string.Format("¿Estás seguro de que quieres modificar los datos de la Empresa {0}?", changedValue);
+                            message = string.Format("¿Estás seguro de que quieres modificar los datos de la Empresa {0}?", codigoEmpresa);
                         }
 
                         if (MessageBox.Show(
@@ -321,7 +321,7 @@ namespace VALLARO.Forms
                     rowToUpdate.ApiPrivateKey = (string)row.Cells["ApiPrivateKey"].Value;
                     rowToUpdate.ImplementationName = (string)row.Cells["ImplementationName"].Value;
                     this.contextFM.SaveChanges();
-                    this.logger.LogMessage(Utils.LogHelper.MessageType.Normal, string.Format("EmpresasImplementations_CellValueChanged {0} for {1}", columnName, changedValue));
+                    this.logger.LogMessage(Utils.LogHelper.MessageType.Normal, string.Format("EmpresasImplementations_CellValueChanged {0} for {1}", columnName, codigoEmpresa));
                 }
 
 
@@ -429,8 +429,8 @@ namespace VALLARO.Forms
             // get algún dato de una columna de la fila selected
             if (this.EmpresasImplementations.SelectedRows.Count > 0)
             {
-                object rwWithUpdatedRow = this.EmpresasImplementations.SelectedRows[0].Cells["Id"].Value;
-                FM_Implementations row = this.contextFM.FM_Implementations.Find(rwWithUpdatedRow);
+                object implementationId = this.EmpresasImplementations.SelectedRows[0].Cells["Id"].Value;
+                FM_Implementations row = this.contextFM.FM_Implementations.Find(implementationId);
 
                 // Only the API keys are checked here. An empty implementation name does not
                 // trigger the prompt.
