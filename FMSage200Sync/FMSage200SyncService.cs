@@ -24,7 +24,7 @@ namespace FMSage200Sync
 {
     /// <summary>
     /// The sync service. On a timer it takes every enabled implementation with both API keys
-    /// through the steps 008's forms run one at a time (prepare, sync to the CRM, reverse prepare,
+    /// through the steps VALLARO's forms run one at a time (prepare, sync to the CRM, reverse prepare,
     /// sync from the CRM and the Sage import, then the addon tasks and the quote prices). It logs
     /// the lines written to its pipe and answers http://localhost:9866/sendstatus with the sync
     /// status sent for each implementation.
@@ -191,7 +191,7 @@ namespace FMSage200Sync
 
         /// <summary>
         /// Runs the per-entity tasks CheckAddonTasks leaves pending (ReSync, Reset, SetLastSyncDateFor,
-        /// SetLastReverseSyncDateFor) on the entity manager each one names, matched as 008's
+        /// SetLastReverseSyncDateFor) on the entity manager each one names, matched as VALLARO's
         /// Connector form does, and writes the outcome back as CheckAddonTasks does. A task that
         /// names no manager, or a date task whose Params is not a date, is written back as failed.
         /// </summary>
@@ -222,7 +222,7 @@ namespace FMSage200Sync
             logger.LogMessage(LogHelper.MessageType.Info, $"Implementation {codigoEmpresa}, entity {entityName}: {step}");
         }
 
-        /// <summary>Shown by 008's status forms, with the time of the change.</summary>
+        /// <summary>Shown by VALLARO's status forms, with the time of the change.</summary>
         private static void SetSyncStatus(GalteRiaContext contextFM, short codigoEmpresa, SynchronizationStatus status)
         {
             var implementation = contextFM.FM_Implementations.First(i => i.CodigoEmpresa == codigoEmpresa);

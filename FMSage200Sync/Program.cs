@@ -13,7 +13,7 @@ namespace FMSage200Sync
     }
 
     /// <summary>
-    /// Found by the AssemblyInstaller of 008's FMSage200SyncServiceManager: registers the service
+    /// Found by the AssemblyInstaller of VALLARO's FMSage200SyncServiceManager: registers the service
     /// under the name its ServiceController looks for.
     /// </summary>
     [RunInstaller(true)]
