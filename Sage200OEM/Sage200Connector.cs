@@ -233,9 +233,7 @@ namespace Sage200OEM
                     sageOemWrapper.InicializaOEM(ref CodigoEmpresa, ref User, ref password, ref Provider, ref DataSource, ref Catalog);
                     // The price is looked up as of the local current date and time, so the same
                     // inputs can give different prices on different days.
-                    var objPrecio = sageOemWrapper.ObtenPrecio(CodigoArticulo, DateTime.Now, Unidades, CodCliPro, Tarifa);
-
-                    return objPrecio;
+                    return sageOemWrapper.ObtenPrecio(CodigoArticulo, DateTime.Now, Unidades, CodCliPro, Tarifa);
 
                 }
                 catch (Exception ex)

@@ -241,8 +241,7 @@ namespace Sage200OEM
         {
             if (File.Exists(dllPath))
             {
-                FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(dllPath);
-                return versionInfo.FileVersion;
+                return FileVersionInfo.GetVersionInfo(dllPath).FileVersion;
             }
             else
             {
