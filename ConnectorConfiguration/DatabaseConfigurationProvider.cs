@@ -129,8 +129,8 @@ namespace ConnectorConfiguration
         /// </summary>
         public static DatabaseConfiguration RefreshConfiguration(DatabaseConfiguration config)
         {
-            string SageConfigfileName = Path.Combine(GetDirectoryPath(), config.ConfigFileLocation ?? configFileLocationSage);
-            JsonConvert.PopulateObject(File.ReadAllText(SageConfigfileName), config);
+            string configFileName = Path.Combine(GetDirectoryPath(), config.ConfigFileLocation ?? configFileLocationSage);
+            JsonConvert.PopulateObject(File.ReadAllText(configFileName), config);
             return config;
         }
 
