@@ -49,7 +49,8 @@ namespace SynchronizationLogic.Synchronization
                             // The filter on an empty SageId is the progress marker. Changing it,
                             // or the column that BulkUpdate writes, would stop rows from leaving
                             // the query.
-                            var accounts = _contextFM.FM_Accounts.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).Distinct().ToList();
+                            var pending = _contextFM.FM_Accounts.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var accounts = pending.Take(take).Distinct().ToList();
                             if (!accounts.Any())
                             {
                                 hasNext = false;
@@ -60,7 +61,7 @@ namespace SynchronizationLogic.Synchronization
                             // Two passes in a row with the same number of pending rows are taken as
                             // no progress, and the loop is left with a warning. For example, 620
                             // then 120 then 120 pending stops with "120 can't be updated".
-                            var pendingCount = _contextFM.FM_Accounts.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount){
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Accounts, lastCount));
                                 break;
@@ -99,13 +100,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var contacts = _contextFM.FM_Contacts.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_Contacts.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var contacts = pending.Take(take).ToList();
                             if (!contacts.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_Contacts.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Contacts, lastCount));
@@ -145,13 +147,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var products = _contextFM.FM_Products.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_Products.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var products = pending.Take(take).ToList();
                             if (!products.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_Products.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Products, lastCount));
@@ -183,13 +186,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var invoices = _contextFM.FM_Invoices.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_Invoices.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var invoices = pending.Take(take).ToList();
                             if (!invoices.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_Invoices.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Invoices, lastCount));
@@ -259,13 +263,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var invoiceLines = _contextFM.FM_InvoicesLines.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_InvoicesLines.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var invoiceLines = pending.Take(take).ToList();
                             if (!invoiceLines.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_InvoicesLines.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.InvoicesLines, lastCount));
@@ -295,13 +300,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var quotes = _contextFM.FM_Quotes.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_Quotes.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var quotes = pending.Take(take).ToList();
                             if (!quotes.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_Quotes.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Quotes, lastCount));
@@ -368,13 +374,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var quoteLines = _contextFM.FM_QuotesLines.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_QuotesLines.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var quoteLines = pending.Take(take).ToList();
                             if (!quoteLines.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_QuotesLines.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.QuotesLines, lastCount));
@@ -403,13 +410,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var deliveryNotes = _contextFM.FM_DeliveryNotes.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_DeliveryNotes.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var deliveryNotes = pending.Take(take).ToList();
                             if (!deliveryNotes.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_DeliveryNotes.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.DeliveryNotes, lastCount));
@@ -471,13 +479,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var deliveryNotesLines = _contextFM.FM_DeliveryNotesLines.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_DeliveryNotesLines.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var deliveryNotesLines = pending.Take(take).ToList();
                             if (!deliveryNotesLines.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_DeliveryNotesLines.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.DeliveryNotesLines, lastCount));
@@ -506,13 +515,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var rates = _contextFM.FM_Rates.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_Rates.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var rates = pending.Take(take).ToList();
                             if (!rates.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_Rates.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Rates, lastCount));
@@ -550,13 +560,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var families = _contextFM.FM_Families.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_Families.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var families = pending.Take(take).ToList();
                             if (!families.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_Families.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Families, lastCount));
@@ -597,13 +608,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var subFamilies = _contextFM.FM_SubFamilies.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_SubFamilies.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var subFamilies = pending.Take(take).ToList();
                             if (!subFamilies.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_SubFamilies.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.SubFamilies, lastCount));
@@ -647,13 +659,14 @@ namespace SynchronizationLogic.Synchronization
 
                         while (hasNext)
                         {
-                            var users = _contextFM.FM_Users.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty).Take(take).ToList();
+                            var pending = _contextFM.FM_Users.Where(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var users = pending.Take(take).ToList();
                             if (!users.Any())
                             {
                                 hasNext = false;
                                 break;
                             }
-                            var pendingCount = _contextFM.FM_Users.Count(a => a.CodigoEmpresa == _codigoEmpresa && a.deleted == false && a.SageId == Guid.Empty);
+                            var pendingCount = pending.Count();
                             if (pendingCount == lastCount)
                             {
                                 _logger.LogMessage(LogHelper.MessageType.Warn, string.Format("CheckSageId skipped for {0}, {1} can't be updated!", EntityName.Users, lastCount));
