@@ -509,7 +509,16 @@ namespace SynchronizationLogic.Synchronization
             {
                 transaction.Rollback();
             }
-            foreach (var entry in this._contextSage.ChangeTracker.Entries().Where(e => e.State != EntityState.Unchanged).ToList())
+            DetachPendingChanges(this._contextSage);
+        }
+
+        /// <summary>
+        /// Detaches the rows a failed save left added, changed or removed, so that later saves on
+        /// the context do not send them again; rows already saved stay tracked.
+        /// </summary>
+        protected static void DetachPendingChanges(DbContext context)
+        {
+            foreach (var entry in context.ChangeTracker.Entries().Where(e => e.State != EntityState.Unchanged).ToList())
             {
                 entry.State = EntityState.Detached;
             }

@@ -166,10 +166,7 @@ namespace SynchronizationLogic.Synchronization
                     catch (Exception ex)
                     {
                         OnEntityErrorMessage(ex, $"PrepareDataToSync {ENTITY_NAME} Error: IdComisionista '{sageId}'");
-                        foreach (var entry in _contextFM.ChangeTracker.Entries().Where(e => e.State != EntityState.Unchanged).ToList())
-                        {
-                            entry.State = EntityState.Detached;
-                        }
+                        DetachPendingChanges(_contextFM);
                     }
                 }
 
