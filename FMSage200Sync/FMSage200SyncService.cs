@@ -171,8 +171,9 @@ namespace FMSage200Sync
                             }
                         }
                         LogStep(codigoEmpresa, "-", "addon tasks");
-                        bulkSyncManager.CheckAddonTasks(codigoEmpresa, connector.GetProjectVersion(), entities, fmFactory, sageFactory);
-                        RunEntityAddonTasks(connector, bulkSyncManager, entities, connector.GetProjectVersion());
+                        string version = connector.GetProjectVersion();
+                        bulkSyncManager.CheckAddonTasks(codigoEmpresa, version, entities, fmFactory, sageFactory);
+                        RunEntityAddonTasks(connector, bulkSyncManager, entities, version);
                         LogStep(codigoEmpresa, "-", "quote prices");
                         int priced = CalculateAndSyncQuotePrices(contextSage, contextFM, implementation, connector, sageConfiguration);
                         logger.LogMessage(LogHelper.MessageType.Info, $"{priced} quote lines priced for {codigoEmpresa}");
