@@ -151,9 +151,9 @@ namespace SynchronizationLogic.Synchronization
             var rows_changed_or_created = _contextSage.LcClienteContactos_Sync.AsNoTracking()
                 .Where(row => row.CodigoEmpresa == _codigoEmpresa && row.sysFechaRegistro > lastSyncProcess
                         && (row.sysTipoAccionRegistro.Contains("U") || row.sysTipoAccionRegistro.Contains("I")))
-                .AsEnumerable()
                 .GroupBy(row => row.sysGuidRegistro)
-                .ToDictionary(g => g.Key, g => g.Max(row => row.sysFechaRegistro));
+                .Select(g => new { g.Key, Last = g.Max(row => row.sysFechaRegistro) })
+                .ToDictionary(g => g.Key, g => g.Last);
 
             // Also add registers that has been marked with Z_ReSync, excluding the deleted rows.
             // The deleted ones would be checked above, since they are not found in the Sage table
