@@ -239,10 +239,11 @@ namespace VALLARO.Forms
                     && selectedImplementation != null)
                 {
                     // codigoEmpresa must be set before the three loads, because each one filters
-                    // by it.
+                    // by it. Rates load before accounts, because selecting the first account picks
+                    // that customer's rate in the rate list.
                     codigoEmpresa = selectedImplementation.CodigoEmpresa;
-                    LoadAccounts();
                     LoadRates();
+                    LoadAccounts();
                     LoadProducts();
                 }
             }
