@@ -151,8 +151,8 @@ namespace VALLARO.Forms
 
         /// <summary>
         /// Inserts the staged rows under idProcesoIME, calling SaveChanges once per row. Returns
-        /// false for an empty list, on cancellation before the loop, or when the user declines to
-        /// reuse an existing process id.
+        /// false for an empty list, on cancellation before the loop, when any row fails to insert,
+        /// or when the user declines to reuse an existing process id.
         /// </summary>
         public bool ExecuteSqlFromCsv(List<TmpIME_ClientesProveedores> mappedEntities, Guid idProcesoIME, CancellationToken token)
         {
@@ -204,8 +204,7 @@ namespace VALLARO.Forms
                         catch (Exception exEntity)
                         {
                             // A failing row is logged with all its property values and skipped.
-                            // The remaining rows are still saved, and the method still returns
-                            // true.
+                            // The remaining rows are still saved, and the method returns false.
                             errors++;
                             contextSage.Entry(mappedEntity).State = EntityState.Detached;
                             _logger.LogError(exEntity, "ExecuteSqlFromCsv Error: Values: " + string.Join(", ", mappedEntity.GetType().GetProperties().Select(p => $"{p.Name}={p.GetValue(mappedEntity)}")));
@@ -214,7 +213,7 @@ namespace VALLARO.Forms
                     }
                     _logger.LogMessage(MessageType.Information, "ExecuteSqlFromCsv Success!");
 
-                    return true;
+                    return errors == 0;
                 }
                 catch (DbEntityValidationException dbEx)
                 {
