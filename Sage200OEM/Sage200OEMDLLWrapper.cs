@@ -79,7 +79,7 @@ namespace Sage200OEM
             if (!string.IsNullOrEmpty(clsid))
             {
                 string dllPath = GetDllPathFromClsid(clsid);
-                string arch = string.IsNullOrEmpty(dllPath) ? null : GetDllArchitecture(dllPath);
+                string arch = string.IsNullOrEmpty(dllPath) || !throwOnError && !File.Exists(dllPath) ? null : GetDllArchitecture(dllPath);
                 if (!string.IsNullOrEmpty(dllPath))
                 {
                     logger.LogMessage(LogHelper.MessageType.INFORMATION, $"Ruta de la DLL: {dllPath}");

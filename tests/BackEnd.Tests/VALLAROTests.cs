@@ -216,6 +216,21 @@ namespace BackEnd.Tests
             Assert.Equal(-1, connector.ImportarIem(1, "1", ModuloSage.GestionComercial));
             // Built without a logger, as its other constructor allows, it answers the same.
             Assert.Equal(-1, new Sage200Connector(1).ImportarIem(1, "1", ModuloSage.GestionComercial));
+
+            // Registered, but its DLL file is gone: the same answers.
+            const string progId = @"SOFTWARE\Classes\LogicControlOEM.OEM_EjecutaOEM", clsid = @"SOFTWARE\Classes\CLSID\{00000000-0000-0000-0000-00000000CAFE}";
+            Registry.CurrentUser.CreateSubKey(progId + @"\CLSID").SetValue(null, "{00000000-0000-0000-0000-00000000CAFE}");
+            Registry.CurrentUser.CreateSubKey(clsid + @"\InprocServer32").SetValue(null, Path.Combine(Path.GetTempPath(), "removed.dll"));
+            try
+            {
+                Assert.False(Sage200Connector.IsSage200OEMInstalled());
+                Assert.Equal(-1, connector.ImportarIem(1, "1", ModuloSage.GestionComercial));
+            }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(progId);
+                Registry.CurrentUser.DeleteSubKeyTree(clsid);
+            }
         }
 
         /// <summary>
