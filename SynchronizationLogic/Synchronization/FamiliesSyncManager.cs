@@ -579,12 +579,12 @@ namespace SynchronizationLogic.Synchronization
                         if (family.Id == null && fmId != null && fmId > 0)
                         {
                             // A child takes the CRM id of the first parent row with the same
-                            // family code. When that parent has no Id yet, the cast throws and the
-                            // error is logged.
+                            // family code that has one. When no parent has an Id yet, IdParent is
+                            // left as it was and the child still takes its own CRM id.
                             if ((!family.CodigoSubfamilia.Equals(PARENT_FAMILY)) && (!family.CodigoSubfamilia.Equals("")))
                             {
                                 //Try to get the parent as part of the Child creation
-                                var parentFamily = _contextFM.FM_Families.Where(f => f.CodigoEmpresa == _codigoEmpresa && f.CodigoFamilia.Equals(family.CodigoFamilia) && f.CodigoSubfamilia.Equals(PARENT_FAMILY)).ToList();
+                                var parentFamily = _contextFM.FM_Families.Where(f => f.CodigoEmpresa == _codigoEmpresa && f.CodigoFamilia.Equals(family.CodigoFamilia) && f.CodigoSubfamilia.Equals(PARENT_FAMILY) && f.Id != null).ToList();
                                 if (parentFamily.Count > 0)
                                 {
                                     family.IdParent = (int)(parentFamily[0].Id);
