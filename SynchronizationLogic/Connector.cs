@@ -889,9 +889,8 @@ namespace SynchronizationLogic
                     for (var i = 0; i < 45; i++)
                     {
                         responseimplementationStatus = ImplementationReady(responseImplementation.Tag, token);
-                        // A null status from ImplementationReady would throw here. The catch below
-                        // turns that into an error response.
-                        if (responseimplementationStatus.Success)
+                        // A poll that returns no status counts as not ready, and polling goes on.
+                        if (responseimplementationStatus != null && responseimplementationStatus.Success)
                             break;
                         Thread.Sleep(1000);
                     }
