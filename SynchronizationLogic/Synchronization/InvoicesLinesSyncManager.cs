@@ -700,7 +700,7 @@ namespace SynchronizationLogic.Synchronization
             TmpIME_LineasDocumento targetInvoiceLine = new TmpIME_LineasDocumento();
 
             // A new line gets the current year, an empty series, a document number taken from the
-            // delivery-note keys, and the next free line order.
+            // delivery-note keys, the next free line order and a new line id.
             if (destination == null)
             {
                 targetInvoiceLine.CodigoEmpresa = this._codigoEmpresa;
@@ -708,6 +708,7 @@ namespace SynchronizationLogic.Synchronization
                 targetInvoiceLine.SerieDocumento = "";
                 targetInvoiceLine.NumeroDocumento = GetDeliveryNote(source.CodigoEmpresa, source.EjercicioAlbaran, source.SerieAlbaran, source.NumeroAlbaran);
                 targetInvoiceLine.Orden = GetNextInvoiceOrder(source.CodigoEmpresa, source.EjercicioAlbaran, source.SerieAlbaran, source.NumeroAlbaran);
+                targetInvoiceLine.IdDocumentoLin = Guid.NewGuid();
             }
             else
             {
@@ -797,8 +798,8 @@ namespace SynchronizationLogic.Synchronization
                     invoice.SerieAlbaran = newInvoiceLine.SerieDocumento;
                     invoice.NumeroAlbaran = newInvoiceLine.NumeroDocumento;
                     invoice.Orden = newInvoiceLine.Orden;
-                    // LineasPosicion gets a new guid here that no Sage line has yet.
-                    invoice.LineasPosicion = Guid.NewGuid();
+                    // LineasPosicion is the line id the import row gave the new Sage line.
+                    invoice.LineasPosicion = newInvoiceLine.IdDocumentoLin;
                     _contextFM.SaveChanges();
 
                     res = true;
